@@ -18,6 +18,22 @@ namespace DORMELIA
         /// 解析用バッファサイズ
         /// </summary>
         public const int     BUFMAX_SIZE       = 120;            // byte
+        /// <summary>
+        /// 表示モード (ListView_displayMode の値)
+        /// </summary>
+        public enum DisplayMODE { Normal = 1, M4 = 2 }
+        /// <summary>
+        /// M4デモ 1行のフィールド数 (コマンド + 引数)
+        /// </summary>
+        public enum ColumnCount { MAX_COUNT_UD = 10 }
+        /// <summary>
+        /// リストビューの列数
+        /// </summary>
+        public enum Column { MAX_COLUMN_M3 = 10, MAX_COLUMN_M4 = 9, MAX_COLUMN_FREE = 4 }
+        /// <summary>
+        /// ポート数
+        /// </summary>
+        public enum Port { MAX_PORTS = 4 }
         #endregion
 
         #region 変数

@@ -28,7 +28,7 @@ namespace DORMELIA
             TYP_KeyDown(e, arrayNo);
         }
         /// <summary>
-        /// Leaving the field calls the one-argument form of the check. Enter uses the form with
+        /// Leaving the field checks without TAB (false). Enter uses the form with
         /// true, so the two paths can be told apart there.
         /// </summary>
         private void textBox_DS_TYP01_Leave(object sender, EventArgs e)
@@ -36,7 +36,7 @@ namespace DORMELIA
             int arrayNo = 1;
             // Pressing Enter does not move focus out of the text box. A value confirmed with Enter
             // is therefore checked again by this handler when focus later leaves the field.
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP02_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -47,7 +47,7 @@ namespace DORMELIA
         private void textBox_DS_TYP02_Leave(object sender, EventArgs e)
         {
             int arrayNo = 2;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP03_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -58,7 +58,7 @@ namespace DORMELIA
         private void textBox_DS_TYP03_DragLeave(object sender, EventArgs e)
         {
             int arrayNo = 3;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP04_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -69,7 +69,7 @@ namespace DORMELIA
         private void textBox_DS_TYP04_Leave(object sender, EventArgs e)
         {
             int arrayNo = 4;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP05_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -80,7 +80,7 @@ namespace DORMELIA
         private void textBox_DS_TYP05_Leave(object sender, EventArgs e)
         {
             int arrayNo = 5;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP06_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -91,7 +91,7 @@ namespace DORMELIA
         private void textBox_DS_TYP06_Leave(object sender, EventArgs e)
         {
             int arrayNo = 6;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP07_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -102,7 +102,7 @@ namespace DORMELIA
         private void textBox_DS_TYP07_Leave(object sender, EventArgs e)
         {
             int arrayNo = 7;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP08_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -113,7 +113,7 @@ namespace DORMELIA
         private void textBox_DS_TYP08_Leave(object sender, EventArgs e)
         {
             int arrayNo = 8;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP09_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -124,7 +124,7 @@ namespace DORMELIA
         private void textBox_DS_TYP09_Leave(object sender, EventArgs e)
         {
             int arrayNo = 9;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP10_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -135,7 +135,7 @@ namespace DORMELIA
         private void textBox_DS_TYP10_Leave(object sender, EventArgs e)
         {
             int arrayNo = 10;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP11_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -146,7 +146,7 @@ namespace DORMELIA
         private void textBox_DS_TYP11_Leave(object sender, EventArgs e)
         {
             int arrayNo = 11;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP12_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -157,7 +157,7 @@ namespace DORMELIA
         private void textBox_DS_TYP12_Leave(object sender, EventArgs e)
         {
             int arrayNo = 12;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP13_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -168,7 +168,7 @@ namespace DORMELIA
         private void textBox_DS_TYP13_Leave(object sender, EventArgs e)
         {
             int arrayNo = 13;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP14_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -179,7 +179,7 @@ namespace DORMELIA
         private void textBox_DS_TYP14_Leave(object sender, EventArgs e)
         {
             int arrayNo = 14;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP15_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -190,7 +190,7 @@ namespace DORMELIA
         private void textBox_DS_TYP15_Leave(object sender, EventArgs e)
         {
             int arrayNo = 15;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP16_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -201,7 +201,7 @@ namespace DORMELIA
         private void textBox_DS_TYP16_Leave(object sender, EventArgs e)
         {
             int arrayNo = 16;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP17_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -212,7 +212,7 @@ namespace DORMELIA
         private void textBox_DS_TYP17_Leave(object sender, EventArgs e)
         {
             int arrayNo = 17;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP18_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -223,7 +223,7 @@ namespace DORMELIA
         private void textBox_DS_TYP18_Leave(object sender, EventArgs e)
         {
             int arrayNo = 18;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP19_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -234,7 +234,7 @@ namespace DORMELIA
         private void textBox_DS_TYP19_Leave(object sender, EventArgs e)
         {
             int arrayNo = 19;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP20_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -245,7 +245,7 @@ namespace DORMELIA
         private void textBox_DS_TYP20_Leave(object sender, EventArgs e)
         {
             int arrayNo = 20;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP21_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -256,7 +256,7 @@ namespace DORMELIA
         private void textBox_DS_TYP21_Leave(object sender, EventArgs e)
         {
             int arrayNo = 21;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP22_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -267,7 +267,7 @@ namespace DORMELIA
         private void textBox_DS_TYP22_Leave(object sender, EventArgs e)
         {
             int arrayNo = 22;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP23_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -278,7 +278,7 @@ namespace DORMELIA
         private void textBox_DS_TYP23_Leave(object sender, EventArgs e)
         {
             int arrayNo = 23;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP24_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -289,7 +289,7 @@ namespace DORMELIA
         private void textBox_DS_TYP24_Leave(object sender, EventArgs e)
         {
             int arrayNo = 24;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP25_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -300,7 +300,7 @@ namespace DORMELIA
         private void textBox_DS_TYP25_Leave(object sender, EventArgs e)
         {
             int arrayNo = 25;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP26_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -311,7 +311,7 @@ namespace DORMELIA
         private void textBox_DS_TYP26_Leave(object sender, EventArgs e)
         {
             int arrayNo = 26;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP27_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -322,7 +322,7 @@ namespace DORMELIA
         private void textBox_DS_TYP27_Leave(object sender, EventArgs e)
         {
             int arrayNo = 27;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP28_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -333,7 +333,7 @@ namespace DORMELIA
         private void textBox_DS_TYP28_Leave(object sender, EventArgs e)
         {
             int arrayNo = 28;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP29_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -344,7 +344,7 @@ namespace DORMELIA
         private void textBox_DS_TYP29_Leave(object sender, EventArgs e)
         {
             int arrayNo = 29;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP30_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -355,7 +355,7 @@ namespace DORMELIA
         private void textBox_DS_TYP30_Leave(object sender, EventArgs e)
         {
             int arrayNo = 30;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP31_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -366,7 +366,7 @@ namespace DORMELIA
         private void textBox_DS_TYP31_Leave(object sender, EventArgs e)
         {
             int arrayNo = 31;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP32_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -377,7 +377,7 @@ namespace DORMELIA
         private void textBox_DS_TYP32_Leave(object sender, EventArgs e)
         {
             int arrayNo = 32;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP33_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -388,7 +388,7 @@ namespace DORMELIA
         private void textBox_DS_TYP33_Leave(object sender, EventArgs e)
         {
             int arrayNo = 33;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP34_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -399,7 +399,7 @@ namespace DORMELIA
         private void textBox_DS_TYP34_Leave(object sender, EventArgs e)
         {
             int arrayNo = 34;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP35_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -410,7 +410,7 @@ namespace DORMELIA
         private void textBox_DS_TYP35_Leave(object sender, EventArgs e)
         {
             int arrayNo = 35;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP36_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -421,7 +421,7 @@ namespace DORMELIA
         private void textBox_DS_TYP36_Leave(object sender, EventArgs e)
         {
             int arrayNo = 36;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP37_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -432,7 +432,7 @@ namespace DORMELIA
         private void textBox_DS_TYP37_Leave(object sender, EventArgs e)
         {
             int arrayNo = 37;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP38_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -443,7 +443,7 @@ namespace DORMELIA
         private void textBox_DS_TYP38_Leave(object sender, EventArgs e)
         {
             int arrayNo = 38;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP39_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -454,7 +454,7 @@ namespace DORMELIA
         private void textBox_DS_TYP39_Leave(object sender, EventArgs e)
         {
             int arrayNo = 39;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP40_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -465,7 +465,7 @@ namespace DORMELIA
         private void textBox_DS_TYP40_Leave(object sender, EventArgs e)
         {
             int arrayNo = 40;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP41_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -476,7 +476,7 @@ namespace DORMELIA
         private void textBox_DS_TYP41_Leave(object sender, EventArgs e)
         {
             int arrayNo = 41;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP42_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -487,7 +487,7 @@ namespace DORMELIA
         private void textBox_DS_TYP42_Leave(object sender, EventArgs e)
         {
             int arrayNo = 42;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP43_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -498,7 +498,7 @@ namespace DORMELIA
         private void textBox_DS_TYP43_Leave(object sender, EventArgs e)
         {
             int arrayNo = 43;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP44_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -509,7 +509,7 @@ namespace DORMELIA
         private void textBox_DS_TYP44_Leave(object sender, EventArgs e)
         {
             int arrayNo = 44;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP45_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -520,7 +520,7 @@ namespace DORMELIA
         private void textBox_DS_TYP45_Leave(object sender, EventArgs e)
         {
             int arrayNo = 45;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP46_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -531,7 +531,7 @@ namespace DORMELIA
         private void textBox_DS_TYP46_Leave(object sender, EventArgs e)
         {
             int arrayNo = 46;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP47_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -542,7 +542,7 @@ namespace DORMELIA
         private void textBox_DS_TYP47_Leave(object sender, EventArgs e)
         {
             int arrayNo = 47;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP48_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -553,7 +553,7 @@ namespace DORMELIA
         private void textBox_DS_TYP48_Leave(object sender, EventArgs e)
         {
             int arrayNo = 48;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP49_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -564,7 +564,7 @@ namespace DORMELIA
         private void textBox_DS_TYP49_Leave(object sender, EventArgs e)
         {
             int arrayNo = 49;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP50_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -575,7 +575,7 @@ namespace DORMELIA
         private void textBox_DS_TYP50_Leave(object sender, EventArgs e)
         {
             int arrayNo = 50;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP51_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -586,7 +586,7 @@ namespace DORMELIA
         private void textBox_DS_TYP51_Leave(object sender, EventArgs e)
         {
             int arrayNo = 51;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP52_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -597,7 +597,7 @@ namespace DORMELIA
         private void textBox_DS_TYP52_Leave(object sender, EventArgs e)
         {
             int arrayNo = 52;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP53_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -608,7 +608,7 @@ namespace DORMELIA
         private void textBox_DS_TYP53_Leave(object sender, EventArgs e)
         {
             int arrayNo = 53;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP54_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -619,7 +619,7 @@ namespace DORMELIA
         private void textBox_DS_TYP54_Leave(object sender, EventArgs e)
         {
             int arrayNo = 54;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP55_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -630,7 +630,7 @@ namespace DORMELIA
         private void textBox_DS_TYP55_Leave(object sender, EventArgs e)
         {
             int arrayNo = 55;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP56_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -641,7 +641,7 @@ namespace DORMELIA
         private void textBox_DS_TYP56_Leave(object sender, EventArgs e)
         {
             int arrayNo = 56;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP57_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -652,7 +652,7 @@ namespace DORMELIA
         private void textBox_DS_TYP57_Leave(object sender, EventArgs e)
         {
             int arrayNo = 57;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP58_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -663,7 +663,7 @@ namespace DORMELIA
         private void textBox_DS_TYP58_Leave(object sender, EventArgs e)
         {
             int arrayNo = 58;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP59_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -674,7 +674,7 @@ namespace DORMELIA
         private void textBox_DS_TYP59_Leave(object sender, EventArgs e)
         {
             int arrayNo = 59;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP60_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -685,7 +685,7 @@ namespace DORMELIA
         private void textBox_DS_TYP60_Leave(object sender, EventArgs e)
         {
             int arrayNo = 60;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP61_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -696,7 +696,7 @@ namespace DORMELIA
         private void textBox_DS_TYP61_Leave(object sender, EventArgs e)
         {
             int arrayNo = 61;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP62_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -707,7 +707,7 @@ namespace DORMELIA
         private void textBox_DS_TYP62_Leave(object sender, EventArgs e)
         {
             int arrayNo = 62;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         private void textBox_DS_TYP63_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -718,7 +718,7 @@ namespace DORMELIA
         private void textBox_DS_TYP63_Leave(object sender, EventArgs e)
         {
             int arrayNo = 63;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
 
         /// <summary>
@@ -735,7 +735,7 @@ namespace DORMELIA
         private void textBox_DS_TYP64_Leave(object sender, EventArgs e)
         {
             int arrayNo = 64;
-            DisplayEdit.TYP_DataCheck(arrayNo);
+            DisplayEdit.TYP_DataCheck(arrayNo, false, false);
         }
         #endregion
 
@@ -754,7 +754,7 @@ namespace DORMELIA
                 // The true argument marks the Enter path; the Leave handlers call the one-argument
                 // form instead. e.Handled and e.SuppressKeyPress are left unchanged, so later key
                 // processing still sees the Enter key.
-                DisplayEdit.TYP_DataCheck(arrayNo, true);
+                DisplayEdit.TYP_DataCheck(arrayNo, true, false);
             }
         }
 
@@ -782,7 +782,7 @@ namespace DORMELIA
             int arrayNo = 1;
             // As with TYP fields, a NAME value that was already checked through the key handler is
             // checked again here when focus leaves.
-            DisplayEdit.NAME_DataCheck(arrayNo);
+            DisplayEdit.NAME_DataCheck(arrayNo, false);
         }
 
         private void textBox_DS_NAME02_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -793,7 +793,7 @@ namespace DORMELIA
         private void textBox_DS_NAME02_Leave(object sender, EventArgs e)
         {
             int arrayNo = 2;
-            DisplayEdit.NAME_DataCheck(arrayNo);
+            DisplayEdit.NAME_DataCheck(arrayNo, false);
         }
 
         private void textBox_DS_NAME03_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -804,7 +804,7 @@ namespace DORMELIA
         private void textBox_DS_NAME03_Leave(object sender, EventArgs e)
         {
             int arrayNo = 3;
-            DisplayEdit.NAME_DataCheck(arrayNo);
+            DisplayEdit.NAME_DataCheck(arrayNo, false);
         }
 
         private void textBox_DS_NAME04_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -815,7 +815,7 @@ namespace DORMELIA
         private void textBox_DS_NAME04_Leave(object sender, EventArgs e)
         {
             int arrayNo = 4;
-            DisplayEdit.NAME_DataCheck(arrayNo);
+            DisplayEdit.NAME_DataCheck(arrayNo, false);
         }
 
         private void textBox_DS_NAME05_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -826,7 +826,7 @@ namespace DORMELIA
         private void textBox_DS_NAME05_Leave(object sender, EventArgs e)
         {
             int arrayNo = 5;
-            DisplayEdit.NAME_DataCheck(arrayNo);
+            DisplayEdit.NAME_DataCheck(arrayNo, false);
         }
 
         private void textBox_DS_NAME06_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -837,7 +837,7 @@ namespace DORMELIA
         private void textBox_DS_NAME06_Leave(object sender, EventArgs e)
         {
             int arrayNo = 6;
-            DisplayEdit.NAME_DataCheck(arrayNo);
+            DisplayEdit.NAME_DataCheck(arrayNo, false);
         }
 
         private void textBox_DS_NAME07_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -848,7 +848,7 @@ namespace DORMELIA
         private void textBox_DS_NAME07_Leave(object sender, EventArgs e)
         {
             int arrayNo = 7;
-            DisplayEdit.NAME_DataCheck(arrayNo);
+            DisplayEdit.NAME_DataCheck(arrayNo, false);
         }
 
         private void textBox_DS_NAME08_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -859,7 +859,7 @@ namespace DORMELIA
         private void textBox_DS_NAME08_Leave(object sender, EventArgs e)
         {
             int arrayNo = 8;
-            DisplayEdit.NAME_DataCheck(arrayNo);
+            DisplayEdit.NAME_DataCheck(arrayNo, false);
         }
 
         private void textBox_DS_NAME09_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -870,7 +870,7 @@ namespace DORMELIA
         private void textBox_DS_NAME09_Leave(object sender, EventArgs e)
         {
             int arrayNo = 9;
-            DisplayEdit.NAME_DataCheck(arrayNo);
+            DisplayEdit.NAME_DataCheck(arrayNo, false);
         }
 
         private void textBox_DS_NAME10_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -881,7 +881,7 @@ namespace DORMELIA
         private void textBox_DS_NAME10_Leave(object sender, EventArgs e)
         {
             int arrayNo = 10;
-            DisplayEdit.NAME_DataCheck(arrayNo);
+            DisplayEdit.NAME_DataCheck(arrayNo, false);
         }
 
         private void textBox_DS_NAME11_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -892,7 +892,7 @@ namespace DORMELIA
         private void textBox_DS_NAME11_Leave(object sender, EventArgs e)
         {
             int arrayNo = 11;
-            DisplayEdit.NAME_DataCheck(arrayNo);
+            DisplayEdit.NAME_DataCheck(arrayNo, false);
         }
 
         private void textBox_DS_NAME12_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -903,7 +903,7 @@ namespace DORMELIA
         private void textBox_DS_NAME12_Leave(object sender, EventArgs e)
         {
             int arrayNo = 12;
-            DisplayEdit.NAME_DataCheck(arrayNo);
+            DisplayEdit.NAME_DataCheck(arrayNo, false);
         }
 
         private void textBox_DS_NAME13_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -914,7 +914,7 @@ namespace DORMELIA
         private void textBox_DS_NAME13_Leave(object sender, EventArgs e)
         {
             int arrayNo = 13;
-            DisplayEdit.NAME_DataCheck(arrayNo);
+            DisplayEdit.NAME_DataCheck(arrayNo, false);
         }
 
         private void textBox_DS_NAME14_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -925,7 +925,7 @@ namespace DORMELIA
         private void textBox_DS_NAME14_Leave(object sender, EventArgs e)
         {
             int arrayNo = 14;
-            DisplayEdit.NAME_DataCheck(arrayNo);
+            DisplayEdit.NAME_DataCheck(arrayNo, false);
         }
 
         private void textBox_DS_NAME15_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -936,7 +936,7 @@ namespace DORMELIA
         private void textBox_DS_NAME15_Leave(object sender, EventArgs e)
         {
             int arrayNo = 15;
-            DisplayEdit.NAME_DataCheck(arrayNo);
+            DisplayEdit.NAME_DataCheck(arrayNo, false);
         }
 
         private void textBox_DS_NAME16_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -947,7 +947,7 @@ namespace DORMELIA
         private void textBox_DS_NAME16_Leave(object sender, EventArgs e)
         {
             int arrayNo = 16;
-            DisplayEdit.NAME_DataCheck(arrayNo);
+            DisplayEdit.NAME_DataCheck(arrayNo, false);
         }
 
         private void textBox_DS_NAME17_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -958,7 +958,7 @@ namespace DORMELIA
         private void textBox_DS_NAME17_Leave(object sender, EventArgs e)
         {
             int arrayNo = 17;
-            DisplayEdit.NAME_DataCheck(arrayNo);
+            DisplayEdit.NAME_DataCheck(arrayNo, false);
         }
 
         private void textBox_DS_NAME18_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -969,7 +969,7 @@ namespace DORMELIA
         private void textBox_DS_NAME18_Leave(object sender, EventArgs e)
         {
             int arrayNo = 18;
-            DisplayEdit.NAME_DataCheck(arrayNo);
+            DisplayEdit.NAME_DataCheck(arrayNo, false);
         }
 
         private void textBox_DS_NAME19_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -980,7 +980,7 @@ namespace DORMELIA
         private void textBox_DS_NAME19_Leave(object sender, EventArgs e)
         {
             int arrayNo = 19;
-            DisplayEdit.NAME_DataCheck(arrayNo);
+            DisplayEdit.NAME_DataCheck(arrayNo, false);
         }
 
         private void textBox_DS_NAME20_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -991,7 +991,7 @@ namespace DORMELIA
         private void textBox_DS_NAME20_Leave(object sender, EventArgs e)
         {
             int arrayNo = 20;
-            DisplayEdit.NAME_DataCheck(arrayNo);
+            DisplayEdit.NAME_DataCheck(arrayNo, false);
         }
 
         private void textBox_DS_NAME21_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -1002,7 +1002,7 @@ namespace DORMELIA
         private void textBox_DS_NAME21_Leave(object sender, EventArgs e)
         {
             int arrayNo = 21;
-            DisplayEdit.NAME_DataCheck(arrayNo);
+            DisplayEdit.NAME_DataCheck(arrayNo, false);
         }
 
         private void textBox_DS_NAME22_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -1013,7 +1013,7 @@ namespace DORMELIA
         private void textBox_DS_NAME22_Leave(object sender, EventArgs e)
         {
             int arrayNo = 22;
-            DisplayEdit.NAME_DataCheck(arrayNo);
+            DisplayEdit.NAME_DataCheck(arrayNo, false);
         }
 
         private void textBox_DS_NAME23_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -1024,7 +1024,7 @@ namespace DORMELIA
         private void textBox_DS_NAME23_Leave(object sender, EventArgs e)
         {
             int arrayNo = 23;
-            DisplayEdit.NAME_DataCheck(arrayNo);
+            DisplayEdit.NAME_DataCheck(arrayNo, false);
         }
 
         private void textBox_DS_NAME24_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -1035,7 +1035,7 @@ namespace DORMELIA
         private void textBox_DS_NAME24_Leave(object sender, EventArgs e)
         {
             int arrayNo = 24;
-            DisplayEdit.NAME_DataCheck(arrayNo);
+            DisplayEdit.NAME_DataCheck(arrayNo, false);
         }
 
         private void textBox_DS_NAME25_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -1046,7 +1046,7 @@ namespace DORMELIA
         private void textBox_DS_NAME25_Leave(object sender, EventArgs e)
         {
             int arrayNo = 25;
-            DisplayEdit.NAME_DataCheck(arrayNo);
+            DisplayEdit.NAME_DataCheck(arrayNo, false);
         }
 
         private void textBox_DS_NAME26_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -1057,7 +1057,7 @@ namespace DORMELIA
         private void textBox_DS_NAME26_Leave(object sender, EventArgs e)
         {
             int arrayNo = 26;
-            DisplayEdit.NAME_DataCheck(arrayNo);
+            DisplayEdit.NAME_DataCheck(arrayNo, false);
         }
 
         /// <summary>
@@ -1073,7 +1073,7 @@ namespace DORMELIA
         private void textBox_DS_NAME27_Leave(object sender, EventArgs e)
         {
             int arrayNo = 27;
-            DisplayEdit.NAME_DataCheck(arrayNo);
+            DisplayEdit.NAME_DataCheck(arrayNo, false);
         }
         #endregion
     }

@@ -681,19 +681,7 @@ namespace DORMELIA
 
 
 
-        /// <summary>
-        /// Designer components are released only when disposing is true, and the base class is
-        /// always called.
-        /// </summary>
-        protected override void Dispose(bool disposing)
-        {
 
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
 
 
 

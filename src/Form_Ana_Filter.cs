@@ -10,7 +10,6 @@ namespace DORMELIA
         /// Static, so one value is shared by every instance of this form.
         /// </summary>
         public static int data_6bit;
-        private IContainer components;
         private NotifyIcon notifyIcon1;
         internal DataGridViewEx dataGridViewEx1_ANA_FILETR;
         private DataGridViewTextBoxColumn Column1_;

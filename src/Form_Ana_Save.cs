@@ -357,7 +357,7 @@ namespace DORMELIA
 			Int32 s;
 			Int32 iByteCnt;
 
-			UInt16 iDataSize_HEADth;
+			UInt32 iDataSize_HEADth;
 			UInt32 portNo;
 			UInt32 capOfs;
 			UInt32 iDataSize;

@@ -7,7 +7,6 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using System.Text;
 
-using WinP3x;
 
 namespace DORMELIA
 {

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 
 namespace DORMELIA {
 	public partial class Form_Main : Form {
-		private const int SHORT_PREAMBLE = 10;
-		private const int MIN_IFG = 12;
 
 		/// <summary>
 		///  Clean up any resources being used.
@@ -16,24 +14,6 @@ namespace DORMELIA {
 			base.Dispose(disposing);
 		}
 
-		private System.ComponentModel.IContainer components;
-		internal DORMELIA.ListViewEx listViewEx1;
-		internal System.Windows.Forms.ToolStripButton toolStripButton_ANA_CAPSTART;
-		internal DORMELIA.ListViewEx listViewEx2;
-		internal System.Windows.Forms.ToolStripButton toolStripButton_ANA_TRIG;
-		internal System.Windows.Forms.ToolStripButton toolStripSplitButton_ANA_FILTER2;
-		internal System.Windows.Forms.ToolStripButton toolStripButton_SETTING;
-		internal System.Windows.Forms.ToolStripButton toolStripButton_LOGSAVE;
-		internal System.Windows.Forms.ProgressBar progressBar_ANA_LOGSAVE;
-		internal System.Windows.Forms.ToolStripButton toolStripButton_LOGFILEREAD;
-		internal System.Windows.Forms.ToolStripDropDownButton toolStripDropDownButton_ANA_SETTING3;
-		internal System.Windows.Forms.ToolStripMenuItem toolStripMenuItem_ANA_SINGLE2;
-		internal DORMELIA.ListViewEx listViewEx_FREE2;
-		internal DORMELIA.ListViewEx listViewEx_FREE1;
-		internal DORMELIA.ListViewEx listViewEx_M4_1;
-		internal DORMELIA.ListViewEx listViewEx_M4_2;
-		internal System.Windows.Forms.ToolStripButton toolStripButton_ANA_SETTING_M;
-		private static UIntPtr m_hDevice;
 
 		private void backgroundWorker_FILTER_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e) {
 			uint j;             //任意のup to down評価変数
@@ -563,7 +543,7 @@ namespace DORMELIA {
 										string tmp = data_s.Substring((int)(idx + v * 2), 2);
 										tmp_byte[v] = Convert.ToByte(tmp, 16);
 									}
-									data[k] = UnsafeCall.unsafe_chg_ToByteArray2(ref tmp_byte[0], 0, (uint)MFilSet.mFIL_SetData[k].Size);
+									data[k] = UnsafeCall.unsafe_chg_ToByteArray2(ref tmp_byte[0], 0, MFilSet.mFIL_SetData[k].Size);
 
 									//And条件の場合
 									if(MFil.MCondAndFlg[k] == true && tbl != -1) {	//tbl == -1　即ち全てがDisable

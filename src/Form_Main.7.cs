@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Zaldato.netANALYZER;
+using static Zaldato.netANALYZER;
 
 namespace DORMELIA
 {
@@ -300,7 +300,6 @@ namespace DORMELIA
             SetCaptureState(ulCaptureState, ulCaptureError);
         }
 
-        delegate void SetPortStateDelegate(UInt32 ulPort, NETANA_PORT_STATE_T tPortState);
         
         /*!
             \fn         SetPortState(...)
@@ -359,7 +358,6 @@ namespace DORMELIA
             }
         }
 
-        delegate void SetCaptureStateDelegate(UInt32 ulState, UInt32 ulError);
 
         /*!
             \fn         SetCaptureState(...)
@@ -405,7 +403,6 @@ namespace DORMELIA
             }
         }
 
-        delegate void DataCallbackDelegate(UInt32 ulFrameCount, UInt32 ulCallbackCount);
         
         /*!
             \fn         DataCallback(...)

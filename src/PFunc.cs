@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Windows.Threading;
-using Zaldato.netANALYZER;
+using static Zaldato.netANALYZER;
 using System.IO.Ports;
 using System.Drawing;
 using System.Globalization;

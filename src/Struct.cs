@@ -45,6 +45,21 @@ namespace DORMELIA
         public Int32 COLB_SetDat;
     }
 
+    /// <summary>
+    /// ListView_displayMode の値 (REALTIME: M3表示, CAPTURE: M4表示)
+    /// </summary>
+    public enum ListViewMode { REALTIME = 1, CAPTURE = 2 }
+
+    /// <summary>
+    /// StatusStrip の表示状態 (StatusStip の各値)
+    /// </summary>
+    public static class StsStrip
+    {
+        public enum Led { Transmission, CyclicCommunication, EventDrivenCommunication, Errors }
+        public enum Label { Transmission, CyclicCommunication, EventDrivenCommunication, Errors }
+        public enum PrgLbl { stop, run, end }
+    }
+
     public struct StatusStip
     {
         /// <summary>

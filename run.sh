@@ -1,0 +1,28 @@
+#!/usr/bin/env bash
+# Builds DORMELIA and the stand-ins of stubs/ beside it.
+#   bash run.sh test          installs what is missing, builds, runs the tests
+#   bash run.sh start [args]  starts the program under Mono (Xvfb when there is no display)
+set -eu
+cd "$(dirname "$0")"
+missing=""
+for p in mono-complete xvfb gcc; do dpkg -s "$p" >/dev/null 2>&1 || missing="$missing $p"; done
+if [ -n "$missing" ]; then
+  apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $missing
+fi
+export MONO_IOMAP=all
+stubs() { for c in stubs/*.c; do gcc -shared -fPIC -O2 -o "$1/lib$(basename "$c" .c).so" "$c" -lpthread; done; }
+case "${1:-test}" in
+test)
+  dotnet build -nologo -v q tests/DORMELIA.Tests/DORMELIA.Tests.csproj
+  out=tests/DORMELIA.Tests/bin/Debug/net48
+  stubs $out
+  shift || true
+  xvfb-run -a -s "-screen 0 1600x1000x24" mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" $out/DORMELIA.Tests.dll -parallel none "$@" ;;
+start)
+  shift
+  dotnet build -nologo -v q DORMELIA.csproj
+  out=bin/Debug/net48
+  stubs $out
+  cd $out
+  if [ -n "${DISPLAY:-}" ]; then exec mono DORMELIA.exe "$@"; else exec xvfb-run -a -s "-screen 0 1600x1000x24" mono DORMELIA.exe "$@"; fi ;;
+esac

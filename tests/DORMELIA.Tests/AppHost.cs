@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace DORMELIA.Tests
+{
+    /// <summary>
+    /// Runs the program's own Program.Main on a UI thread, once per test process, and agrees to
+    /// the terms dialog through its own button when it shows.
+    /// </summary>
+    public static class AppHost
+    {
+        static Thread ui;
+        /// <summary>Exceptions the UI thread raised outside an AppHost.Ui call.</summary>
+        public static readonly List<Exception> Errors = new List<Exception>();
+        public static string Dir => AppDomain.CurrentDomain.BaseDirectory;
+
+        public static void Start()
+        {
+            lock (Errors)
+            {
+                if (ui != null) return;
+                Application.ThreadException += (s, e) => { lock (Errors) Errors.Add(e.Exception); };
+                ui = new Thread(() =>
+                {
+                    var main = typeof(Program).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+                    main.Invoke(null, new object[] { new string[0] });
+                });
+                ui.SetApartmentState(ApartmentState.STA);
+                ui.IsBackground = true;
+                ui.Start();
+            }
+            DateTime end = DateTime.Now.AddSeconds(60);
+            while (!(GVal.form_Main != null && GVal.form_Main.IsHandleCreated && Analyze.colorData.portFa != null && !Analyze.initialOperate))
+            {
+                if (DateTime.Now > end) throw new TimeoutException("the main window did not load");
+                var contract = GVal.form_Contract;
+                if (contract != null && contract.IsHandleCreated && contract.Visible)
+                    contract.Invoke((Action)(() => contract.button_CONTRACT_AGREE.PerformClick()));
+                Thread.Sleep(100);
+            }
+        }
+
+        /// <summary>Runs the action on the UI thread; its exception is thrown here.</summary>
+        public static void Ui(Action action)
+        {
+            Start();
+            GVal.form_Main.Invoke(action);
+        }
+
+        public static T Ui<T>(Func<T> func)
+        {
+            T result = default(T);
+            Ui(() => { result = func(); });
+            return result;
+        }
+
+        /// <summary>Calls a private handler or method of the program, such as a control's Click.</summary>
+        public static object Call(object target, string name, params object[] args)
+        {
+            var type = target as Type ?? target.GetType();
+            var m = type.GetMethod(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static);
+            try { return m.Invoke(target is Type ? null : target, args); }
+            catch (TargetInvocationException e) { throw e.InnerException; }
+        }
+    }
+}
