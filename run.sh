@@ -17,7 +17,11 @@ test)
   out=tests/DORMELIA.Tests/bin/Debug/net48
   stubs $out
   shift || true
-  xvfb-run -a -s "-screen 0 1600x1000x24" mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" $out/DORMELIA.Tests.dll -parallel none "$@" ;;
+  # The runner sits beside the tests and runs them in its own domain, so the program sees its
+  # folder (ana.ini, the stand-ins) as when it is started.
+  cp "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/"xunit.console.exe* \
+     "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/"xunit.runner.*.dll $out/
+  xvfb-run -a -s "-screen 0 1600x1000x24" mono $out/xunit.console.exe $out/DORMELIA.Tests.dll -noappdomain -parallel none "$@" ;;
 start)
   shift
   dotnet build -nologo -v q DORMELIA.csproj

@@ -3083,27 +3083,27 @@ namespace DORMELIA
             uint i;
             int cnt = 0;
             int offset = 0;
-            string val = "";
+            System.Text.StringBuilder val = new System.Text.StringBuilder();
 
             GVal.form_CapMem.textBox_DBG_CAPMEM.Text = "";
             const int CapMemMax = 16;
-            val = " " + offset.ToString( "X8" ) + " :   ";
+            val.Append(" " + offset.ToString( "X8" ) + " :   ");
             offset += CapMemMax;
-            // Bytes are read four at a time up to bufSize, so bufSize is expected to be a multiple
-            // of 4. Each line shows 16 bytes, with an extra gap after every 8.
-            for(i=0; i<bufSize; i+=4)
+            // Bytes are read four at a time up to the captured size (captureDataSize), rounded up
+            // to 4. Each line shows 16 bytes, with an extra gap after every 8.
+            for(i=0; i<captureDataSize; i+=4)
             {
-                val += captureDataBuff[i+0].ToString("X2") + " " + captureDataBuff[i+1].ToString("X2") + " " + captureDataBuff[i+2].ToString("X2") + " " + captureDataBuff[i+3].ToString("X2") + "  ";
+                val.Append(captureDataBuff[i+0].ToString("X2") + " " + captureDataBuff[i+1].ToString("X2") + " " + captureDataBuff[i+2].ToString("X2") + " " + captureDataBuff[i+3].ToString("X2") + "  ");
                 cnt += 4;
                 if((cnt%16) == 0)
                 {
-                    val += "\r\n";
-                    val += (" " + offset.ToString( "X8" ) + " : ");
+                    val.Append("\r\n");
+                    val.Append(" " + offset.ToString( "X8" ) + " : ");
                     offset += CapMemMax;
                 }
                 if((cnt%8) == 0)
                 {
-                    val += "  ";
+                    val.Append("  ");
                 }
             }
             GVal.form_CapMem.textBox_DBG_CAPMEM.Text += val;

@@ -387,7 +387,7 @@ namespace DORMELIA
             double time, high, tmpMinimum;
 
             int minimum = 0;
-            int maximum = (int)(Analyze.objcntWorker);
+            int maximum = (int)(Analyze.objcntWorker) - 1;
             int id = -1;
             tmpMinimum = high = 0;
             int loop = 0;

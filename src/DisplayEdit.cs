@@ -108,6 +108,9 @@ namespace DORMELIA
                     mDetail_checkedInfo[wTyp, roopCount] = false;
                 }
             }
+
+            //全タイプのセッティングをdispEditSettingから読み込み、反映する
+            dispEditSetting_FileRead(-1);
         }
 
         //配列の定義
@@ -1332,6 +1335,8 @@ namespace DORMELIA
                 // The unfiltered view is redrawn otherwise.
                 GVal.form_Main.listViewEx_FREE1.Refresh();
             }
+            // The M4 lists are redrawn through the refresh timer, which picks the shown list.
+            GVal.form_Main.timer_EXREFRESH.Start();
 
         }
 
@@ -1492,13 +1497,12 @@ namespace DORMELIA
                     //最大値チェックは無くす
                     if (sb.ToString() == "-1")
                     {
-                        // An absent label gives "-1", but the next line writes the raw text
-                        // anyway, so the box ends up showing "-1".
+                        // An absent label gives "-1" and is shown empty.
                         NameArray[i].Text = "";
                     }
                     // Labels are not length-checked on load; NAME_DataCheck applies only when
                     // called.
-                    NameArray[i].Text = sb.ToString();
+                    else NameArray[i].Text = sb.ToString();
 
                     // The offset key is read from the same section.
                     GetPrivateProfileString(MyKeyStr[setLoopPlus] + " ELEMENT" + noStr, "offset", "-1", sb, System.Convert.ToUInt32(sb.Capacity), mfile);

@@ -59,8 +59,8 @@ namespace DORMELIA
           string lpFileName);
 
         /// <summary>
-        /// Call this only after M4SettingRead has filled the controls. Otherwise the parsed values
-        /// are taken from empty text and come out as 0.
+        /// M4SettingRead fills the controls from ColorSetting right after they are bound, so the
+        /// values parsed below come from the file.
         /// </summary>
         public static void Global_Init()
         {
@@ -69,9 +69,12 @@ namespace DORMELIA
             // Binds the arrays to the form controls first, so that FTypOfstDSC and FNumArrayDSC
             // refer to the form before they are read.
             ControlArrayMake();
+            M4SettingRead();
 
             // int.TryParse sets the out value to 0 on failure, so a bad offset silently becomes 0.
-            int.TryParse(GVal.HexHeadRemove(FTypOfstDSC.Text), NumberStyles.HexNumber, ic, out mFrameOfstNo);
+            // Decimal first, then hex, as FOFS_DataCheck and M4SettingWrite read it.
+            if (!int.TryParse(FTypOfstDSC.Text, NumberStyles.Integer, ic, out mFrameOfstNo))
+                int.TryParse(GVal.HexHeadRemove(FTypOfstDSC.Text), NumberStyles.HexNumber, ic, out mFrameOfstNo);
             for (int i = 0; i < 16; i++) 
             {
                 int.TryParse(GVal.HexHeadRemove(FNumArrayDSC[i].Text), NumberStyles.HexNumber, ic, out mFrameTypeNo[i]);

@@ -751,8 +751,8 @@ namespace DORMELIA
             // pass this test.
             if (e.KeyCode == Keys.Return)
             {
-                // The true argument marks the Enter path; the Leave handlers call the one-argument
-                // form instead. e.Handled and e.SuppressKeyPress are left unchanged, so later key
+                // The true argument marks the Enter path; the Leave handlers pass false
+                // instead. e.Handled and e.SuppressKeyPress are left unchanged, so later key
                 // processing still sees the Enter key.
                 DisplayEdit.TYP_DataCheck(arrayNo, true, false);
             }

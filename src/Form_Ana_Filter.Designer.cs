@@ -336,6 +336,7 @@ namespace DORMELIA
             resources.GetString("comboBox_FILTER_AFTERSZIE.Items4"),
             resources.GetString("comboBox_FILTER_AFTERSZIE.Items5")});
             this.comboBox_FILTER_AFTERSZIE.Name = "comboBox_FILTER_AFTERSZIE";
+            this.comboBox_FILTER_AFTERSZIE.Click += new System.EventHandler(this.comboBox_FILTER_AFTERSZIE_Click);
             // 
             // button_ANA_FILTEROK
             // 

@@ -362,7 +362,7 @@ namespace DORMELIA
             CheckBox_SrvCmdOutIO[1] = GVal.form_Ana_Filter.checkBox_SVOUTIO_PPPI;
             CheckBox_SrvCmdOutIO[2] = GVal.form_Ana_Filter.checkBox_SVOUTIO_PCL;
             CheckBox_SrvCmdOutIO[3] = GVal.form_Ana_Filter.checkBox_SVOUTIO_NCL;
-            ComboBox_SrvCmdOutIO[0] = GVal.form_Ana_Filter.comboBox_SVCOMSTS_ACCFIL;
+            ComboBox_SrvCmdOutIO[0] = GVal.form_Ana_Filter.comboBox_SVOUTIO_GSEL;
             TextBox_SrvCmdOutIO[0] = GVal.form_Ana_Filter.textBox_SVOUTIO_VENDER;
             // All eighteen servo input IO check boxes occupy indices 0 to 17. The order here, not
             // the order of the field declarations, sets each bit's index.

@@ -51,6 +51,9 @@ namespace DORMELIA
 		{
 
 			InitializeComponent() ;
+			// Cancel / Close must not end the modal dialog by itself (CancelButton gives it
+			// DialogResult.Cancel): during a save it only requests cancellation, see its Click.
+			button_LOG_CANCEL.DialogResult = DialogResult.None ;
 
 		}
 
@@ -95,19 +98,19 @@ namespace DORMELIA
 				if (Analyze.ListView_displayMode == 1)
 				{
 					Int32 iMaxCnt = GVal.form_Main.listViewEx2.VirtualListSize;
-					// With a filter active, the upper bound is the iLineNum of the last filtered
-					// record, not the filtered count. The filtered list must not be empty.
-					maxCnt = Analyze.filterCaptureData[GVal.form_Main.listViewEx2.VirtualListSize - 1].iLineNum;
+					// With a filter active, the upper bound is the filtered count, since the
+					// worker indexes the filtered list with the record numbers.
+					maxCnt = iMaxCnt;
 				}
 				else if (Analyze.ListView_displayMode == 2)
 				{
 					Int32 iMaxCnt = GVal.form_Main.listViewEx_M4_2.VirtualListSize;
-					maxCnt = Analyze.filterCaptureData[GVal.form_Main.listViewEx_M4_2.VirtualListSize - 1].iLineNum;
+					maxCnt = iMaxCnt;
 				}
 				else
 				{
 					Int32 iMaxCnt = GVal.form_Main.listViewEx_FREE2.VirtualListSize;
-					maxCnt = Analyze.filterCaptureData[GVal.form_Main.listViewEx_FREE2.VirtualListSize - 1].iLineNum;
+					maxCnt = iMaxCnt;
 				}
 			}
 
@@ -460,9 +463,9 @@ namespace DORMELIA
 
             }
 
-			// When iTotalCnt is 0, nothing is written, but the dialog still resets and closes
-			// below.
-			if (iTotalCnt > 0)
+			// For text and CSV iTotalCnt is the 0-based end row, so 0 still saves row 1; the
+			// dialog resets and closes below.
+			if (iTotalCnt >= 0)
 			{
 				//保存先のログファイルを削除（ここでは上書き保存）
 				System.IO.File.Delete(GVal.form_Main.saveFileDialog_ANA_LOGSAVE.FileName);
@@ -1066,7 +1069,7 @@ namespace DORMELIA
 									else
 									{
 										strTemp3 += strFtLength;
-										return;
+										iByteCnt++;
 									}
 								}
 
@@ -1085,7 +1088,7 @@ namespace DORMELIA
 									else
 									{
 										strTemp3 += strMgcLength;
-										return;
+										iByteCnt++;
 									}
 								}
 
@@ -1105,7 +1108,7 @@ namespace DORMELIA
 									else
 									{
 										strTemp3 += strDstAdr;
-										return;
+										iByteCnt++;
 									}
 								}
 
@@ -1125,7 +1128,7 @@ namespace DORMELIA
 									else
 									{
 										strTemp3 += strSrcAdr;
-										return;
+										iByteCnt++;
 									}
 								}
 
@@ -1396,7 +1399,7 @@ namespace DORMELIA
 									else
 									{
 										strTemp3 += strFtLength;
-										return;
+										iByteCnt++;
 									}
 								}
 
@@ -1417,7 +1420,7 @@ namespace DORMELIA
 									else
 									{
 										strTemp3 += strMgcLength;
-										return;
+										iByteCnt++;
 									}
 								}
 
@@ -1437,7 +1440,7 @@ namespace DORMELIA
 									else
 									{
 										strTemp3 += strDstAdr;
-										return;
+										iByteCnt++;
 									}
 								}
 
@@ -1457,7 +1460,7 @@ namespace DORMELIA
 									else
 									{
 										strTemp3 += strSrcAdr;
-										return;
+										iByteCnt++;
 									}
 								}
 

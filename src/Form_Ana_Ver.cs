@@ -11,8 +11,10 @@ namespace DORMELIA
         public Form_Ana_Ver()
         {
             InitializeComponent();
-            label_VER_NAME.Text = Application.ProductName;
-            label_VER_VERSION.Text = "Version " + Application.ProductVersion;
+            // このアセンブリ自身の名前とバージョン
+            System.Reflection.AssemblyName name = typeof(Form_Ana_Ver).Assembly.GetName();
+            label_VER_NAME.Text = name.Name;
+            label_VER_VERSION.Text = "Version " + name.Version.ToString(3);
         }
     }
 }

@@ -533,7 +533,7 @@ namespace DORMELIA {
 									vdst = Convert.ToInt32(dstaddr_s, 16);
 								}
 								//選択軸フィルター
-								if(MFilSet.mFIL_SetData[k].AxisNo == vsrc || MFilSet.mFIL_SetData[k].AxisNo == vdst) {		//選択軸
+								if((MFilSet.mFIL_SetData[k].AxisNo == vsrc || MFilSet.mFIL_SetData[k].AxisNo == vdst) && data_s.StartsWith(MFilSet.mFIL_SetData[k].CmdNo.ToString("X2"))) {		//選択軸・選択CMD
 									//データ長
 									if(data_s.Length < (idx + MFilSet.mFIL_SetData[k].Size * 2)) {
 										detaFlg[k] = false;

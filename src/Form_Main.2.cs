@@ -117,7 +117,9 @@ namespace DORMELIA {
 
 		private void toolStripButton_EXIT_Click(System.Object sender, System.EventArgs e)
 		{
-			Application.Exit();
+			// Closing the main form asks through Form_Main_FormClosing as Application.Exit does;
+			// under Mono, Environment.Exit inside an Application.Exit call never returns.
+			this.Close();
 		}
 
 		private void listViewEx1_DrawSubItem(System.Object sender, System.Windows.Forms.DrawListViewSubItemEventArgs e)

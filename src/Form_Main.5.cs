@@ -229,18 +229,20 @@ namespace DORMELIA
 		#region [DRIVER INIT]
 		private void InitializeListView ()
 		{
+			// The selections are the lists' own: under Mono a second SelectedIndexCollection on a list
+			// keeps the count it first read.
 			this.listViewItemCollection           = new ListView.ListViewItemCollection(listViewEx1);
-			this.listViewItemSelection            = new ListView.SelectedIndexCollection(listViewEx1);
+			this.listViewItemSelection            = listViewEx1.SelectedIndices;
 			this.listViewItemCollection2          = new ListView.ListViewItemCollection(listViewEx2);
-			this.listViewItemSelection2           = new ListView.SelectedIndexCollection(listViewEx2);
+			this.listViewItemSelection2           = listViewEx2.SelectedIndices;
 			this.listViewItemCollection_Free      = new ListView.ListViewItemCollection(this.listViewEx_FREE1);
-			this.listViewItemSelection_Free       = new ListView.SelectedIndexCollection(this.listViewEx_FREE1);
+			this.listViewItemSelection_Free       = this.listViewEx_FREE1.SelectedIndices;
 			this.listViewItemCollection_Free2     = new ListView.ListViewItemCollection(this.listViewEx_FREE2);
-			this.listViewItemSelection_Free2      = new ListView.SelectedIndexCollection(this.listViewEx_FREE2);
+			this.listViewItemSelection_Free2      = this.listViewEx_FREE2.SelectedIndices;
 			this.listViewItemCollection_M4_1      = new ListView.ListViewItemCollection(this.listViewEx_M4_1);
-			this.listViewItemSelection_M4_1       = new ListView.SelectedIndexCollection(this.listViewEx_M4_1);
+			this.listViewItemSelection_M4_1       = this.listViewEx_M4_1.SelectedIndices;
 			this.listViewItemCollection_M4_2      = new ListView.ListViewItemCollection(this.listViewEx_M4_2);
-			this.listViewItemSelection_M4_2       = new ListView.SelectedIndexCollection(this.listViewEx_M4_2);
+			this.listViewItemSelection_M4_2       = this.listViewEx_M4_2.SelectedIndices;
 		}
 		#endregion
 
@@ -410,6 +412,8 @@ namespace DORMELIA
 					// enables the open button only when the box has items.
 					retVal = netana_open_device(((NETANA_DEVICE_INFORMATION_T)(GVal.form_Ana_Setting.comboBox_ANA_DEVICE.SelectedItem)).szDeviceName, ref m_hDevice);
 					ShowDriverError("Error opening Device.", retVal);
+					if(0 == retVal)
+						GVal.form_Main.StatusUpdateTimer.Start();
 					// The status button is enabled even when the open failed. In that case the
 					// handle stays zero, so the next call tries to open again.
 					GVal.form_Main.toolStripButton_ANA_CAPSTS.Enabled       = true;

@@ -90,6 +90,8 @@ namespace DORMELIA
 
                 Analyze.trigThreadEnd = false;
                 Analyze.capStartFlg = true;
+                // Live frames are padded; a log read before this capture left fileReadFilg set.
+                Analyze.fileReadFilg = false;
                 // The flags must be set before the event is signalled, so the woken code sees the
                 // new capture state.
                 Analyze.autoRstEv.Set();

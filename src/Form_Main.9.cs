@@ -403,7 +403,7 @@ namespace DORMELIA
 				}
 				// Positions past the frame data cannot match. Any enabled position there fails the
 				// filter.
-				if (i > DataInfo.len * 2)
+				if (i >= DataInfo.len * 2)
 				{
                     for (wPos = i; wPos < 512; wPos++)
                     {
@@ -557,17 +557,12 @@ namespace DORMELIA
             {
                 if ((MFil.MCondEnaFlg[cchk]))
                 {
-                    // AxisNo 0 zeroes both IDs, so the slot applies to every frame. The zeroing
-                    // also holds for all later slots.
-                    if (MFilSet.mFIL_SetData[cchk].AxisNo == 0)
-                    {
-                        idCanG = 0;
-                        idCanS = 0;
-                    }
-
+                    // AxisNo 0 applies the slot to every frame; the frame's CMD must be the slot's.
                     // マスターでID判定NG・スレーブ判定でID判定OKならば、次のフィルタを見る
-                    if ((MFilSet.mFIL_SetData[cchk].AxisNo == (int)idCanG) || 
-                        (MFilSet.mFIL_SetData[cchk].AxisNo == (int)idCanS))
+                    if (((MFilSet.mFIL_SetData[cchk].AxisNo == 0) ||
+                        (MFilSet.mFIL_SetData[cchk].AxisNo == (int)idCanG) || 
+                        (MFilSet.mFIL_SetData[cchk].AxisNo == (int)idCanS)) &&
+                        (Analyze.captureDataBuff[(ofs + 8) % Analyze.bufSize] == MFilSet.mFIL_SetData[cchk].CmdNo))
                     {
 
                         //判定が出来る  Data-8

@@ -239,6 +239,8 @@ namespace DORMELIA
 
             Analyze.captureDataSize = (uint)dataSize;
             Analyze.capStartFlg = false;
+            // A capture before this read left getCaptured set; the display worker would then clear fileReadFilg after building the file's rows.
+            Analyze.getCaptured = false;
             Analyze.trigIndex = Analyze.triggerLine = -1;
             Analyze.dataFilterFlg = false;
             Analyze.captureDataSizeOld = 0u;

@@ -50,8 +50,9 @@ namespace DORMELIA
         {
             int cnt = 0;
 
-            // strArray must hold at least MAX_COUNT_UD entries, and all of them are cleared first.
-            for (cnt = 0; cnt < (int)Analyze.ColumnCount.MAX_COUNT_UD; cnt++)
+            // strArray must hold at least MAX_COUNT_UD + 1 entries (the command and its
+            // arguments), and all of them are cleared first.
+            for (cnt = 0; cnt <= (int)Analyze.ColumnCount.MAX_COUNT_UD; cnt++)
             {
                 strArray[cnt] = "";
             }

@@ -881,6 +881,13 @@ namespace DORMELIA
             datarws_dat[0] = "CMD/RCMD";
             datarws_dat[1] = "WDT/RWDT";
             datarws_dat[2] = "CMD_CTRL/CMD_STAT";
+            // The fixed rows lie where every other command has them: CMD 8, WDT 9, CMD_CTRL 10.
+            datarwa_ofs_dat[0] = datarws_ofs_dat[0] = 8;
+            datarwa_ofs_dat[1] = datarws_ofs_dat[1] = 9;
+            datarwa_ofs_dat[2] = datarws_ofs_dat[2] = 10;
+            datarwa_size_dat[0] = datarws_size_dat[0] = 1;
+            datarwa_size_dat[1] = datarws_size_dat[1] = 1;
+            datarwa_size_dat[2] = datarws_size_dat[2] = 2;
             line_cnt = 3;
             errorFlag = false;
             fileNamePath = Program.CurrentDir + @"\IOVender.dat";
@@ -948,9 +955,9 @@ namespace DORMELIA
                         else
                         {
                             //xxH？
-                            if (buff.Substring(0, 2) == "0x")
+                            if (workStrAry[1].StartsWith("0x"))
                             {
-                                ret = int.TryParse(workStrAry[1], NumberStyles.HexNumber, myCIintl, out pos);
+                                ret = int.TryParse(workStrAry[1].Remove(0, 2), NumberStyles.HexNumber, myCIintl, out pos);
                                 if (ret)
                                 {
                                     pos += 8;           //よってoffsetを8からスタート
@@ -1009,9 +1016,9 @@ namespace DORMELIA
                         else
                         {
                             //xxH
-                            if (buff.Substring(0, 2) == "0x")
+                            if (workStrAry[2].StartsWith("0x"))
                             {
-                                ret = int.TryParse(workStrAry[2], NumberStyles.HexNumber, myCIintl, out size);
+                                ret = int.TryParse(workStrAry[2].Remove(0, 2), NumberStyles.HexNumber, myCIintl, out size);
                                 if (ret)
                                 {
                                     if ((datarwa_ofs_dat[line_cnt] + (size - 1)) <= 39)
@@ -2302,7 +2309,7 @@ namespace DORMELIA
                 {
                     switch (GVal.form_Ana_MFilSetting.comboBox_MFILS_CMDRSP.SelectedIndex)
                     {
-                        case 0://DATA_RWA
+                        case 14://DATA_RWA
 
                             if (GVal.form_Ana_MFilSetting.radioButton_MFILS_DFIL.Checked)
                             {
@@ -2313,7 +2320,7 @@ namespace DORMELIA
                                 return datarwa_ofs_dat[GVal.form_Ana_MFilSetting.comboBox_MFILS_CFNAME.SelectedIndex];
                             }
 
-                        case 1://DATA_RWS
+                        case 15://DATA_RWS
 
                             if (GVal.form_Ana_MFilSetting.radioButton_MFILS_DFIL.Checked)
                             {
@@ -3128,7 +3135,7 @@ namespace DORMELIA
                 {
                     switch (GVal.form_Ana_MFilSetting.comboBox_MFILS_CMDRSP.SelectedIndex)
                     {
-                        case 0://DATA_RWA
+                        case 14://DATA_RWA
 
                             if (GVal.form_Ana_MFilSetting.radioButton_MFILS_DFIL.Checked)
                             {
@@ -3139,7 +3146,7 @@ namespace DORMELIA
                                 return datarwa_size_dat[GVal.form_Ana_MFilSetting.comboBox_MFILS_CFNAME.SelectedIndex];
                             }
 
-                        case 1://DATA_RWS
+                        case 15://DATA_RWS
 
                             if (GVal.form_Ana_MFilSetting.radioButton_MFILS_DFIL.Checked)
                             {

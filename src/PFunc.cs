@@ -10,7 +10,7 @@ namespace DORMELIA
 {
     public class PFunc
     {
-        private static DispatcherTimer main_timer;
+        private static System.Windows.Forms.Timer main_timer;
 
         public static TabPageManager _tabPageManager = null;
 
@@ -36,13 +36,13 @@ namespace DORMELIA
         }
 
         /// <summary>
-        /// Call from the UI thread: a DispatcherTimer raises Tick on the creating thread's
-        /// dispatcher, so the handler can touch controls directly.
+        /// Call from the UI thread: a Forms timer raises Tick on the UI thread's message loop, so
+        /// the handler can touch controls directly.
         /// </summary>
         public static void NewTimer()
         {
-            main_timer = new DispatcherTimer();
-            main_timer.Interval = TimeSpan.FromMilliseconds(100);
+            main_timer = new System.Windows.Forms.Timer();
+            main_timer.Interval = 100;
             main_timer.Tick += new EventHandler(OnTimerEvent);
             main_timer.Start();
         }

@@ -22,6 +22,10 @@ namespace DORMELIA
             Mutex mutex = new Mutex(true,
             "MyName",
             out createNew);
+            // Mono keeps a named mutex inside its own process, so a lock on a file beside the
+            // executable is what a second process sees.
+            FileStream mutexFile = new FileStream(AppDomain.CurrentDomain.BaseDirectory + "MyName.lock", FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite);
+            try { mutexFile.Lock(0, 1); } catch (IOException) { createNew = false; }
             if (!createNew)
             {
                 MessageBox.Show("It is not possible to multi-boot.");
@@ -83,6 +87,7 @@ namespace DORMELIA
             // Using the mutex after Run keeps it referenced for the whole session, so the lock is
             // not collected early.
             mutex.ReleaseMutex();
+            mutexFile.Close();
         }
     }
 }

@@ -69,7 +69,7 @@ namespace DORMELIA
                     }
                 }
             }
-
+            GVal.initEnd = true;
         }
 
         #region 各種表示モードコンボボックス

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -29,8 +30,22 @@ namespace DORMELIA.Tests
                 ui = new Thread(() =>
                 {
                     var main = typeof(Program).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
-                    main.Invoke(null, new object[] { new string[0] });
+                    try { main.Invoke(null, new object[] { new string[0] }); }
+                    catch (Exception e) { lock (Errors) Errors.Add(e.InnerException ?? e); }
                 });
+                // At the end the windows are disposed on their own thread; left to the finalizers,
+                // Mono's X11 code throws at exit.
+                AppDomain.CurrentDomain.ProcessExit += (s, e) =>
+                {
+                    var main = GVal.form_Main;
+                    if (main == null || !main.IsHandleCreated) return;
+                    main.Invoke((Action)(() =>
+                    {
+                        foreach (Form f in new List<Form>(Application.OpenForms.Cast<Form>())) f.Dispose();
+                        Application.ExitThread();
+                    }));
+                    ui.Join(5000);
+                };
                 ui.SetApartmentState(ApartmentState.STA);
                 ui.IsBackground = true;
                 ui.Start();
@@ -39,6 +54,7 @@ namespace DORMELIA.Tests
             while (!(GVal.form_Main != null && GVal.form_Main.IsHandleCreated && Analyze.colorData.portFa != null && !Analyze.initialOperate))
             {
                 if (DateTime.Now > end) throw new TimeoutException("the main window did not load");
+                lock (Errors) if (Errors.Count > 0) throw new InvalidOperationException("start-up failed", Errors[0]);
                 var contract = GVal.form_Contract;
                 if (contract != null && contract.IsHandleCreated && contract.Visible)
                     contract.Invoke((Action)(() => contract.button_CONTRACT_AGREE.PerformClick()));
