@@ -21,7 +21,15 @@ test)
   # folder (ana.ini, the stand-ins) as when it is started.
   cp "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/"xunit.console.exe* \
      "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/"xunit.runner.*.dll $out/
-  xvfb-run -a -s "-screen 0 1600x1000x24" mono $out/xunit.console.exe $out/DORMELIA.Tests.dll -noappdomain -parallel none "$@" ;;
+  # Each test class runs in a process of its own: one program start each, as a user's.
+  # Arguments, if any, go to one run instead (e.g. -class DORMELIA.Tests.StartTests).
+  if [ $# -gt 0 ]; then set -- "$*"; else set -- $(sed -n 's/^ *public class \([A-Za-z]*Tests\).*/DORMELIA.Tests.\1/p' tests/DORMELIA.Tests/*.cs); fi
+  failed=0
+  for c in "$@"; do
+    case $c in -*) args=$c ;; *) args="-class $c" ;; esac
+    xvfb-run -a -s "-screen 0 1600x1000x24" mono $out/xunit.console.exe $out/DORMELIA.Tests.dll -noappdomain -parallel none $args || failed=1
+  done
+  [ $failed = 0 ] ;;
 start)
   shift
   dotnet build -nologo -v q DORMELIA.csproj

@@ -15,8 +15,14 @@ namespace DORMELIA.Tests
     /// (the netANALYZER stand-in of stubs/ reads them from NETANA_FRAMES_FILE): bars per frame,
     /// the time and division combos, SYNC between list and chart, closing.
     /// </summary>
-    public class ChartTests
+    public class ChartTests : IDisposable
     {
+        // Each test leaves the chart closed, as later captures in other views would draw into it.
+        public void Dispose()
+        {
+            AppHost.Ui(() => { if (Analyze.openCchat) Chart.Close(); });
+        }
+
         // 40 cycles of 500 us: cycle start FFFF<-0001 and command 0021<-0001 (type 1), response
         // 0001<-0021 (type 2) at 0, 20 and 60 us into each cycle.
         static readonly long[] Ofs = Enumerable.Range(0, 40).SelectMany(c => new[] { c * 500000L, c * 500000L + 20000, c * 500000L + 60000 }).ToArray();

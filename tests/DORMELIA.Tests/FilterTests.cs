@@ -362,7 +362,7 @@ namespace DORMELIA.Tests
         /// Frames for the card stand-in, one a line (port, ns offset, bytes): cycles of a
         /// broadcast from the master (FFFF, 0001, type 1) and commands (type 2) to 0002 and 0004;
         /// cycle 3 carries the first command to 0003, cycle 5 sends the command to 0004 twice
-        /// (a retry). Each frame is 24 bytes.
+        /// (a retry). Each frame is 24 bytes; the cycles lie 20 ms apart.
         /// </summary>
         static string FramesFile()
         {
@@ -374,7 +374,7 @@ namespace DORMELIA.Tests
                 var das = cyc == 3 ? new[] { 2, 3, 4 } : cyc == 5 ? new[] { 2, 4, 4 } : new[] { 2, 4 };
                 sb.AppendLine("0 " + t + " FF FF 01 00 00 00 10 10" + pay); t += 20000;
                 foreach (int da in das) { sb.AppendLine("0 " + t + " " + da.ToString("X2") + " 00 01 00 " + cyc.ToString("X2") + " 00 10 20" + pay); t += 20000; }
-                t += 200000;
+                t += 20000000;                                                // 20 ms: the card hands each cycle in its own buffer
             }
             string path = Path.Combine(Path.GetTempPath(), "filtertests_frames.txt");
             File.WriteAllText(path, sb.ToString());

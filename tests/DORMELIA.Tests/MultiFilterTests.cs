@@ -378,8 +378,8 @@ namespace DORMELIA.Tests
                     Click(M, "button_MFIL_OK_Click");
                 });
                 string path = Path.Combine(Path.GetTempPath(), "multifiltertests_frames.txt");
-                var frames = Frames().Concat(Enumerable.Repeat(Frame(4, 1, 0x00, 0, 0), 40));   // the worker reads a frame once 512 bytes follow
-                File.WriteAllLines(path, frames.Select((f, i) => "0 " + (1000000 + i * 100000) + " " + BitConverter.ToString(f).Replace("-", "")));
+                var frames = Frames().Concat(Enumerable.Repeat(Frame(4, 1, 0x00, 0, 0), 40));   // the worker reads a frame once 512 bytes follow; frames 20 ms apart come in several data callbacks
+                File.WriteAllLines(path, frames.Select((f, i) => "0 " + (1000000 + i * 20000000L) + " " + BitConverter.ToString(f).Replace("-", "")));
                 Environment.SetEnvironmentVariable("NETANA_FRAMES_FILE", path);
                 AppHost.Ui(() =>
                 {
