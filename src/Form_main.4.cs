@@ -674,7 +674,7 @@ namespace DORMELIA
 			{
 				// Only the exact upper or lower case spellings are accepted; mixed case falls
 				// through to default and the line is skipped.
-				case "MDOE":
+				case "MODE":
 				case "mode":
 					command = 0; break;
 				case "CAPTURE":

@@ -66,6 +66,9 @@ namespace DORMELIA.Tests
         public static void Ui(Action action)
         {
             Start();
+            // Mono recreates a window's handle when some properties change; Invoke waits for it.
+            for (DateTime end = DateTime.Now.AddSeconds(10); !GVal.form_Main.IsHandleCreated && DateTime.Now < end;)
+                Thread.Sleep(20);
             GVal.form_Main.Invoke(action);
         }
 
@@ -83,6 +86,32 @@ namespace DORMELIA.Tests
             var m = type.GetMethod(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static);
             try { return m.Invoke(target is Type ? null : target, args); }
             catch (TargetInvocationException e) { throw e.InnerException; }
+        }
+
+        public static void Click(object target, string handler) => Call(target, handler, null, EventArgs.Empty);
+
+        /// <summary>Runs act on the UI thread once cond holds, from a Forms timer (ticks go on inside modal loops).</summary>
+        public static System.Windows.Forms.Timer When(Func<bool> cond, Action act)
+        {
+            var t = new System.Windows.Forms.Timer { Interval = 100 };
+            t.Tick += (s, e) => { if (!cond()) return; t.Stop(); act(); };
+            t.Start();
+            return t;
+        }
+
+        public static object Field(object o, Type t, string name)
+        {
+            return t.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        public static void WaitFor(Func<bool> cond, string what, int ms = 30000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (!Ui(cond))
+            {
+                Assert.True(DateTime.Now < end, what);
+                Thread.Sleep(50);
+            }
         }
     }
 }

@@ -27,6 +27,10 @@ namespace DORMELIA.Tests
                 Assert.Equal(12, Analyze.viewFontSize);
                 Assert.Equal(3, AppHost.Ui(() => GVal.form_Ana_Setting.comboBox_VIEW_SIZE.SelectedIndex));
 
+                Assert.True(M4demo.molding("MODE,2", ref buf));
+                Assert.True(m.M4demo_strAnalyze(buf, ref command, ref arg));
+                Assert.Equal(0, command);
+
                 Assert.True(M4demo.molding("jump,1,2", ref buf));
                 Assert.False(m.M4demo_strAnalyze(buf, ref command, ref arg));
             }

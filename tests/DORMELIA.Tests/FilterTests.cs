@@ -5,6 +5,7 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static DORMELIA.Tests.AppHost;
 
 namespace DORMELIA.Tests
 {
@@ -19,8 +20,6 @@ namespace DORMELIA.Tests
         static string History => Path.Combine(AppHost.Dir, "filterSetting.bin");
 
         static string Cell(int col, int row) => F.dataGridViewEx1_ANA_FILETR[col, row].Value.ToString();
-
-        static void Click(object target, string handler) => Call(target, handler, null, EventArgs.Empty);
 
         /// <summary>AppHost.Call that keeps the program's stack trace in a failure.</summary>
         static object Call(object target, string name, params object[] args)
@@ -68,30 +67,6 @@ namespace DORMELIA.Tests
         }
 
         static void Ok(Action set) => Dialog("button_ANA_FILTEROK_Click", set);
-
-        /// <summary>Runs act on the UI thread once cond holds, from a Forms timer (ticks go on inside modal loops).</summary>
-        static System.Windows.Forms.Timer When(Func<bool> cond, Action act)
-        {
-            var t = new System.Windows.Forms.Timer { Interval = 100 };
-            t.Tick += (s, e) => { if (!cond()) return; t.Stop(); act(); };
-            t.Start();
-            return t;
-        }
-
-        static object Field(object o, Type t, string name)
-        {
-            return t.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        static void WaitFor(Func<bool> cond, string what, int ms = 30000)
-        {
-            DateTime end = DateTime.Now.AddMilliseconds(ms);
-            while (!AppHost.Ui(cond))
-            {
-                Assert.True(DateTime.Now < end, what);
-                Thread.Sleep(50);
-            }
-        }
 
         // ---------------------------------------------------------------- jobs
 

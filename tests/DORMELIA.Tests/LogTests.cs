@@ -5,6 +5,7 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static DORMELIA.Tests.AppHost;
 
 namespace DORMELIA.Tests
 {
@@ -50,20 +51,6 @@ namespace DORMELIA.Tests
                 w.Write(f);
             }
             return ms.ToArray();
-        }
-
-        /// <summary>Runs act on the UI thread once cond holds, from a Forms timer (ticks go on inside modal loops).</summary>
-        static System.Windows.Forms.Timer When(Func<bool> cond, Action act)
-        {
-            var t = new System.Windows.Forms.Timer { Interval = 100 };
-            t.Tick += (s, e) => { if (!cond()) return; t.Stop(); act(); };
-            t.Start();
-            return t;
-        }
-
-        static object Field(object o, Type t, string name)
-        {
-            return t.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
         }
 
         /// <summary>Types path into the runtime's own file dialog window and presses its Open/Save button.</summary>

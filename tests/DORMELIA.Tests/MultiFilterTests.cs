@@ -7,6 +7,7 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static DORMELIA.Tests.AppHost;
 
 namespace DORMELIA.Tests
 {
@@ -20,31 +21,6 @@ namespace DORMELIA.Tests
     {
         static Form_Ana_MFilter M => GVal.form_Ana_MFilter;
         static Form_Ana_MFilSetting D => GVal.form_Ana_MFilSetting;
-
-        static void Click(object target, string handler) => AppHost.Call(target, handler, null, EventArgs.Empty);
-
-        static System.Windows.Forms.Timer When(Func<bool> cond, Action act)
-        {
-            var t = new System.Windows.Forms.Timer { Interval = 100 };
-            t.Tick += (s, e) => { if (!cond()) return; t.Stop(); act(); };
-            t.Start();
-            return t;
-        }
-
-        static object Field(object o, Type t, string name)
-        {
-            return t.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        static void WaitFor(Func<bool> cond, string what, int ms = 30000)
-        {
-            DateTime end = DateTime.Now.AddMilliseconds(ms);
-            while (!AppHost.Ui(cond))
-            {
-                Assert.True(DateTime.Now < end, what);
-                Thread.Sleep(50);
-            }
-        }
 
         /// <summary>Closes the next message box and hands its text to got.</summary>
         static System.Windows.Forms.Timer CloseMessage(Action<string> got)

@@ -3,20 +3,12 @@ using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static DORMELIA.Tests.AppHost;
 
 namespace DORMELIA.Tests
 {
     public class StartTests
     {
-        /// <summary>Runs act on the UI thread once cond holds, from a Forms timer (ticks go on inside modal loops).</summary>
-        static Timer When(Func<bool> cond, Action act)
-        {
-            var t = new Timer { Interval = 100 };
-            t.Tick += (s, e) => { if (!cond()) return; t.Stop(); act(); };
-            t.Start();
-            return t;
-        }
-
         /// <summary>Answers the next message box with the button named answer and hands its text to got.</summary>
         static Timer AnswerMessage(string answer, Action<string> got)
         {

@@ -5,6 +5,7 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static DORMELIA.Tests.AppHost;
 
 namespace DORMELIA.Tests
 {
@@ -15,8 +16,6 @@ namespace DORMELIA.Tests
     public class ViewTests
     {
         static Form_Main M => GVal.form_Main;
-
-        static void Click(object target, string handler) => AppHost.Call(target, handler, null, EventArgs.Empty);
 
         /// <summary>M3 frame: DA, SA, message control, length 8 and type, 8 payload bytes from p.</summary>
         static byte[] M3(int da, int sa, int type, int p)
@@ -56,20 +55,6 @@ namespace DORMELIA.Tests
             string path = Path.Combine(Path.GetTempPath(), "viewtests_" + name + ".bin");
             File.WriteAllBytes(path, ms.ToArray());
             return path;
-        }
-
-        static object Field(object o, Type t, string name)
-        {
-            return t.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        /// <summary>Runs act on the UI thread once cond holds, from a Forms timer (ticks go on inside modal loops).</summary>
-        static System.Windows.Forms.Timer When(Func<bool> cond, Action act)
-        {
-            var t = new System.Windows.Forms.Timer { Interval = 100 };
-            t.Tick += (s, e) => { if (!cond()) return; t.Stop(); act(); };
-            t.Start();
-            return t;
         }
 
         /// <summary>Waits until the display worker has rebuilt the lists (the mode combo is enabled again).</summary>
