@@ -25,10 +25,17 @@ test)
   # Arguments, if any, go to one run instead (e.g. -class DORMELIA.Tests.StartTests).
   if [ $# -gt 0 ]; then set -- "$*"; else set -- $(sed -n 's/^ *public class \([A-Za-z]*Tests\).*/DORMELIA.Tests.\1/p' tests/DORMELIA.Tests/*.cs); fi
   failed=0
+  log=$(mktemp)
   for c in "$@"; do
     case $c in -*) args=$c ;; *) args="-class $c" ;; esac
-    xvfb-run -a -s "-screen 0 1600x1000x24" mono $out/xunit.console.exe $out/DORMELIA.Tests.dll -noappdomain -parallel none $args || failed=1
+    xvfb-run -a -s "-screen 0 1600x1000x24" mono $out/xunit.console.exe $out/DORMELIA.Tests.dll -noappdomain -parallel none $args 2>&1 | tee "$log.1"
+    # A class passes on its runner's summary: Mono's WinForms can still throw from a finalizer
+    # while the process shuts down after it.
+    grep -q "Total: [1-9][0-9]*, Errors: 0, Failed: 0," "$log.1" || failed=1
+    cat "$log.1" >> "$log"
   done
+  awk '/Total:/ { gsub(",", ""); t += $3; f += $5 + $7 } END { print t - f " passed, " f " failed" }' "$log"
+  rm -f "$log" "$log.1"
   [ $failed = 0 ] ;;
 start)
   shift

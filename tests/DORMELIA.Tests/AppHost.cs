@@ -99,6 +99,27 @@ namespace DORMELIA.Tests
             return t;
         }
 
+        /// <summary>
+        /// Types path into the runtime's own file dialog window and presses its Open/Save button, a
+        /// second after it shows: Mono's dialog fills its folder view from a thread of its own, which
+        /// fails when the window has gone meanwhile.
+        /// </summary>
+        public static System.Windows.Forms.Timer AnswerFile(FileDialog dialog, string path)
+        {
+            DateTime shown = DateTime.MaxValue;
+            return When(() =>
+            {
+                var f = Field(dialog, typeof(CommonDialog), "form") as Form;
+                if (f == null || !f.Visible) return false;
+                if (shown == DateTime.MaxValue) shown = DateTime.Now;
+                return DateTime.Now - shown > TimeSpan.FromSeconds(1);
+            }, () =>
+            {
+                ((ComboBox)Field(dialog, typeof(FileDialog), "fileNameComboBox")).Text = path;
+                ((Button)Field(dialog, typeof(FileDialog), "openSaveButton")).PerformClick();
+            });
+        }
+
         public static object Field(object o, Type t, string name)
         {
             return t.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);

@@ -53,16 +53,6 @@ namespace DORMELIA.Tests
             return ms.ToArray();
         }
 
-        /// <summary>Types path into the runtime's own file dialog window and presses its Open/Save button.</summary>
-        static System.Windows.Forms.Timer AnswerFile(FileDialog dialog, string path)
-        {
-            return When(() => { var f = Field(dialog, typeof(CommonDialog), "form") as Form; return f != null && f.Visible; }, () =>
-            {
-                ((ComboBox)Field(dialog, typeof(FileDialog), "fileNameComboBox")).Text = path;
-                ((Button)Field(dialog, typeof(FileDialog), "openSaveButton")).PerformClick();
-            });
-        }
-
         /// <summary>Closes the next message box and hands its text to got.</summary>
         static System.Windows.Forms.Timer CloseMessage(Action<string> got)
         {

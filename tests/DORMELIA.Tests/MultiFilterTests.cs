@@ -180,11 +180,7 @@ namespace DORMELIA.Tests
                 back = (s, e) => { if (read.Enabled) { read.EnabledChanged -= back; done.Set(); } };
                 read.EnabledChanged += back;
                 var dialog = GVal.form_Main.openFileDialog_ANA_LOGREAD;
-                var t = When(() => { var f = Field(dialog, typeof(CommonDialog), "form") as Form; return f != null && f.Visible; }, () =>
-                {
-                    ((ComboBox)Field(dialog, typeof(FileDialog), "fileNameComboBox")).Text = path;
-                    ((Button)Field(dialog, typeof(FileDialog), "openSaveButton")).PerformClick();
-                });
+                var t = AnswerFile(dialog, path);
                 try { Click(GVal.form_Main, "toolStripButton_LOGFILEREAD_Click"); }
                 finally { t.Dispose(); }
             });

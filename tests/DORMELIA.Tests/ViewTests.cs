@@ -75,11 +75,7 @@ namespace DORMELIA.Tests
             AppHost.Ui(() =>
             {
                 var dialog = M.openFileDialog_ANA_LOGREAD;
-                var t = When(() => { var f = Field(dialog, typeof(CommonDialog), "form") as Form; return f != null && f.Visible; }, () =>
-                {
-                    ((ComboBox)Field(dialog, typeof(FileDialog), "fileNameComboBox")).Text = path;
-                    ((Button)Field(dialog, typeof(FileDialog), "openSaveButton")).PerformClick();
-                });
+                var t = AnswerFile(dialog, path);
                 try { Click(M, "toolStripButton_LOGFILEREAD_Click"); }
                 finally { t.Dispose(); }
             });
