@@ -88,6 +88,16 @@ namespace DORMELIA.Tests
             catch (TargetInvocationException e) { throw e.InnerException; }
         }
 
+        /// <summary>Opens the (stand-in) card afresh, as the start argument "1" does; on the UI thread.</summary>
+        public static void OpenCard()
+        {
+            if (Analyze.modeWinPCap && (UIntPtr)typeof(Form_Main).GetField("m_hDevice", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null) != UIntPtr.Zero)
+                Form_Main.openCloseDevice(0);
+            if (GVal.form_Ana_Setting.comboBox_ANA_DEVICE.Items.Count == 0)
+                Form_Main.scanDevice();
+            Form_Main.openCloseDevice(1);
+        }
+
         public static void Click(object target, string handler) => Call(target, handler, null, EventArgs.Empty);
 
         /// <summary>Runs act on the UI thread once cond holds, from a Forms timer (ticks go on inside modal loops).</summary>

@@ -60,15 +60,7 @@ namespace DORMELIA.Tests
             return typeof(Form_Main).GetField(name, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
         }
 
-        static void Wait(Func<bool> cond, string what)
-        {
-            DateTime end = DateTime.Now.AddSeconds(20);
-            while (!AppHost.Ui(cond))
-            {
-                if (DateTime.Now > end) throw new TimeoutException(what);
-                Thread.Sleep(50);
-            }
-        }
+        static void Wait(Func<bool> cond, string what) => AppHost.WaitFor(cond, what, 20000);
 
         /// <summary>Opens the card (as the start argument "1" does), starts a capture in the M3 view
         /// with a 1 MB buffer, waits for the frames, runs check during capture, then stops and waits
@@ -78,11 +70,7 @@ namespace DORMELIA.Tests
             WriteFrames(frames);
             AppHost.Ui(() =>
             {
-                if (Analyze.modeWinPCap && (UIntPtr)Static("m_hDevice") != UIntPtr.Zero)
-                    Form_Main.openCloseDevice(0);
-                if (GVal.form_Ana_Setting.comboBox_ANA_DEVICE.Items.Count == 0)
-                    Form_Main.scanDevice();
-                Form_Main.openCloseDevice(1);
+                AppHost.OpenCard();
                 GVal.form_Main.toolStripComboBox_ANA_CAPMODE.SelectedIndex = 0;
                 GVal.form_Ana_Setting.numericUpDown_ANA_BUFSIZE.Value = 1;
                 GVal.form_Ana_Setting.checkFilecapture.Checked = false;

@@ -34,15 +34,7 @@ namespace DORMELIA.Tests
             return typeof(Form_Main).GetField(name, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
         }
 
-        static void Wait(Func<bool> cond, string what)
-        {
-            DateTime end = DateTime.Now.AddSeconds(20);
-            while (!AppHost.Ui(cond))
-            {
-                if (DateTime.Now > end) throw new TimeoutException(what);
-                Thread.Sleep(50);
-            }
-        }
+        static void Wait(Func<bool> cond, string what) => AppHost.WaitFor(cond, what, 20000);
 
         /// <summary>Opens the chart with the toolbar button, 100 us per division and 10 divisions on
         /// both charts, then captures the frames and waits for the final list and chart.</summary>
@@ -54,11 +46,7 @@ namespace DORMELIA.Tests
             Environment.SetEnvironmentVariable("NETANA_FRAMES_FILE", path);
             AppHost.Ui(() =>
             {
-                if (Analyze.modeWinPCap && (UIntPtr)Static("m_hDevice") != UIntPtr.Zero)
-                    Form_Main.openCloseDevice(0);
-                if (GVal.form_Ana_Setting.comboBox_ANA_DEVICE.Items.Count == 0)
-                    Form_Main.scanDevice();
-                Form_Main.openCloseDevice(1);
+                AppHost.OpenCard();
                 GVal.form_Main.toolStripComboBox_ANA_CAPMODE.SelectedIndex = 0;
                 GVal.form_Ana_Setting.numericUpDown_ANA_BUFSIZE.Value = 1;
                 GVal.form_Ana_Setting.checkFilecapture.Checked = false;

@@ -199,8 +199,7 @@ namespace DORMELIA.Tests
             for (int i = 0; i < 100 && !AppHost.Ui(() => GVal.form_Main.toolStripButton_LOGFILEREAD.Enabled && GVal.form_Main.toolStripComboBox_ANA_CAPMODE.Enabled); i++) Thread.Sleep(100);
             AppHost.Ui(() =>
             {
-                if (GVal.form_Ana_Setting.comboBox_ANA_DEVICE.Items.Count == 0) Form_Main.scanDevice();
-                Form_Main.openCloseDevice(1);
+                AppHost.OpenCard();
                 GVal.form_Ana_Setting.numericUpDown_ANA_BUFSIZE.Value = 1;
                 GVal.form_Ana_Setting.checkFilecapture.Checked = false;
                 AppHost.Call(GVal.form_Main, "toolStripButton_ANA_CAPSTART_Click", null, EventArgs.Empty);

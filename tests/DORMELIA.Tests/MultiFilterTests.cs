@@ -357,12 +357,7 @@ namespace DORMELIA.Tests
                 {
                     after = GVal.form_Ana_Filter.comboBox_FILTER_AFTERSZIE.SelectedIndex;
                     GVal.form_Ana_Filter.comboBox_FILTER_AFTERSZIE.SelectedIndex = 0;   // stop at the trigger
-                    // the card opened as the start argument "1" does
-                    if (Analyze.modeWinPCap && (UIntPtr)typeof(Form_Main).GetField("m_hDevice", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null) != UIntPtr.Zero)
-                        Form_Main.openCloseDevice(0);
-                    if (GVal.form_Ana_Setting.comboBox_ANA_DEVICE.Items.Count == 0)
-                        Form_Main.scanDevice();
-                    Form_Main.openCloseDevice(1);
+                    OpenCard();
                     Analyze.realtimeTrigFlg = false;
                     Click(GVal.form_Main, "toolStripButton_ANA_TRIG_Click");
                     Click(GVal.form_Main, "toolStripButton_ANA_CAPSTART_Click");
