@@ -1439,7 +1439,7 @@ namespace DORMELIA
             {
                 // The target row is deselected here, so this seek only scrolls and does not
                 // highlight. The filter jump in jumpFilterPositon does highlight.
-                GVal.form_Main.listViewEx1.Items[indexNo].Selected = false;
+                if(GVal.form_Main.listViewEx1.Items[indexNo].Selected) GVal.form_Main.listViewEx1.Items[indexNo].Selected = false;
                 GVal.form_Main.listViewEx1.Items[indexNo].Focused = false;
 
                 int topIndex = GVal.form_Main.listViewEx1.TopItem.Index;
@@ -1463,7 +1463,7 @@ namespace DORMELIA
             }
             else if(ListView_displayMode == 2)
             {
-                GVal.form_Main.listViewEx_M4_1.Items[indexNo].Selected = false;
+                if(GVal.form_Main.listViewEx_M4_1.Items[indexNo].Selected) GVal.form_Main.listViewEx_M4_1.Items[indexNo].Selected = false;
                 GVal.form_Main.listViewEx_M4_1.Items[indexNo].Focused = false;
 
                 int topIndex = GVal.form_Main.listViewEx_M4_1.TopItem.Index;
@@ -1484,7 +1484,7 @@ namespace DORMELIA
             }
             else
             {
-                GVal.form_Main.listViewEx_FREE1.Items[indexNo].Selected = false;
+                if(GVal.form_Main.listViewEx_FREE1.Items[indexNo].Selected) GVal.form_Main.listViewEx_FREE1.Items[indexNo].Selected = false;
                 GVal.form_Main.listViewEx_FREE1.Items[indexNo].Focused = false;
 
                 int topIndex = GVal.form_Main.listViewEx_FREE1.TopItem.Index;
@@ -1513,7 +1513,7 @@ namespace DORMELIA
             // indexNo is a row index in the main (unfiltered) list for the current display mode.
             if(ListView_displayMode == 1)
             {
-                GVal.form_Main.listViewEx1.Items[indexNo].Selected = false;
+                if(GVal.form_Main.listViewEx1.Items[indexNo].Selected) GVal.form_Main.listViewEx1.Items[indexNo].Selected = false;
                 GVal.form_Main.listViewEx1.Items[indexNo].Focused = false;
 
                 int topIndex = GVal.form_Main.listViewEx1.TopItem.Index;
@@ -1534,7 +1534,7 @@ namespace DORMELIA
             }
             else if(ListView_displayMode == 2)
             {
-                GVal.form_Main.listViewEx_M4_1.Items[indexNo].Selected = false;
+                if(GVal.form_Main.listViewEx_M4_1.Items[indexNo].Selected) GVal.form_Main.listViewEx_M4_1.Items[indexNo].Selected = false;
                 GVal.form_Main.listViewEx_M4_1.Items[indexNo].Focused = false;
 
                 int topIndex = GVal.form_Main.listViewEx_M4_1.TopItem.Index;
@@ -1555,7 +1555,7 @@ namespace DORMELIA
             }
             else
             {
-                GVal.form_Main.listViewEx_FREE1.Items[indexNo].Selected = false;
+                if(GVal.form_Main.listViewEx_FREE1.Items[indexNo].Selected) GVal.form_Main.listViewEx_FREE1.Items[indexNo].Selected = false;
                 GVal.form_Main.listViewEx_FREE1.Items[indexNo].Focused = false;
 
                 int topIndex = GVal.form_Main.listViewEx_FREE1.TopItem.Index;
@@ -1586,7 +1586,7 @@ namespace DORMELIA
             // so indexNo must be a filtered-row index.
             if(ListView_displayMode == 1)
             {
-                GVal.form_Main.listViewEx2.Items[indexNo].Selected = false;
+                if(GVal.form_Main.listViewEx2.Items[indexNo].Selected) GVal.form_Main.listViewEx2.Items[indexNo].Selected = false;
                 GVal.form_Main.listViewEx2.Items[indexNo].Focused = false;
 
                 int topIndex = GVal.form_Main.listViewEx2.TopItem.Index;
@@ -1607,7 +1607,7 @@ namespace DORMELIA
             }
             else if(ListView_displayMode == 2)
             {
-                GVal.form_Main.listViewEx_M4_2.Items[indexNo].Selected = false;
+                if(GVal.form_Main.listViewEx_M4_2.Items[indexNo].Selected) GVal.form_Main.listViewEx_M4_2.Items[indexNo].Selected = false;
                 GVal.form_Main.listViewEx_M4_2.Items[indexNo].Focused = false;
 
                 int topIndex = GVal.form_Main.listViewEx_M4_2.TopItem.Index;
@@ -1628,7 +1628,7 @@ namespace DORMELIA
             }
             else
             {
-                GVal.form_Main.listViewEx_FREE2.Items[indexNo].Selected = false;
+                if(GVal.form_Main.listViewEx_FREE2.Items[indexNo].Selected) GVal.form_Main.listViewEx_FREE2.Items[indexNo].Selected = false;
                 GVal.form_Main.listViewEx_FREE2.Items[indexNo].Focused = false;
 
                 int topIndex = GVal.form_Main.listViewEx_FREE2.TopItem.Index;

@@ -783,7 +783,7 @@ namespace DORMELIA {
 					//マーカーの有る行へフォーカスを当てる。Selected Itemを解除して残像利用を回避する。
 					if(Analyze.ListView_displayMode == 1) {		//Origin
 						GVal.form_Main.ActiveControl = GVal.form_Main.listViewEx1;					//Listview1にフォーカスをセット
-						GVal.form_Main.listViewEx1.Items[Analyze.selectline].Selected = false;
+						if(GVal.form_Main.listViewEx1.Items[Analyze.selectline].Selected) GVal.form_Main.listViewEx1.Items[Analyze.selectline].Selected = false;
 						GVal.form_Main.listViewEx1.Items[Analyze.selectline].Focused = false;
 						GVal.form_Main.listViewEx1.EnsureVisible(GVal.form_Main.listViewEx1.Items.Count - 1);
 						GVal.form_Main.listViewEx1.EnsureVisible(Analyze.selectline);
@@ -791,7 +791,7 @@ namespace DORMELIA {
 					}
 					else if(Analyze.ListView_displayMode == 2) {		//8Byteヘッダ
 						GVal.form_Main.ActiveControl = GVal.form_Main.listViewEx_M4_1;					//Listview1にフォーカスをセット
-						GVal.form_Main.listViewEx_M4_1.Items[Analyze.selectline].Selected = false;
+						if(GVal.form_Main.listViewEx_M4_1.Items[Analyze.selectline].Selected) GVal.form_Main.listViewEx_M4_1.Items[Analyze.selectline].Selected = false;
 						GVal.form_Main.listViewEx_M4_1.Items[Analyze.selectline].Focused = false;
 						GVal.form_Main.listViewEx_M4_1.EnsureVisible(GVal.form_Main.listViewEx_M4_1.Items.Count - 1);
 						GVal.form_Main.listViewEx_M4_1.EnsureVisible(Analyze.selectline);
@@ -799,7 +799,7 @@ namespace DORMELIA {
 					}
 					else {											//任意ビット							
 						GVal.form_Main.ActiveControl = GVal.form_Main.listViewEx_FREE1;					//Listview1にフォーカスをセット
-						GVal.form_Main.listViewEx_FREE1.Items[Analyze.selectline].Selected = false;
+						if(GVal.form_Main.listViewEx_FREE1.Items[Analyze.selectline].Selected) GVal.form_Main.listViewEx_FREE1.Items[Analyze.selectline].Selected = false;
 						GVal.form_Main.listViewEx_FREE1.Items[Analyze.selectline].Focused = false;
 						GVal.form_Main.listViewEx_FREE1.EnsureVisible(GVal.form_Main.listViewEx_FREE1.Items.Count - 1);
 						GVal.form_Main.listViewEx_FREE1.EnsureVisible(Analyze.selectline);

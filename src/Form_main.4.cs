@@ -146,11 +146,11 @@ namespace DORMELIA
 				{
 					if (str != "")
 					{
-						// Every sixth column carries the frame type as a decimal string. It is
+						// Every sixth column carries the frame type as a hex string. It is
 						// stored so the ninth column drawn after it in the same row can pick its
 						// colour. This relies on the columns being drawn left to right, and
-						// Int32.Parse throws on non-numeric text.
-						Analyze.bkupTypeM4 = Int32.Parse(str);
+						// Int32.Parse throws on text that is not hex.
+						Analyze.bkupTypeM4 = Int32.Parse(str, NumberStyles.HexNumber);
 					}
 				}
 
@@ -246,7 +246,7 @@ namespace DORMELIA
 						if (this.listViewEx1.Items.Count != 0)
 						{
 							this.ActiveControl = this.listViewEx1; // listview操作を可能にする(キャプチャ表示開始時のアクティブ領域として長いので省略)
-							this.listViewEx1.Items[Analyze.selectlineWorker].Selected = false;
+							if (this.listViewEx1.Items[Analyze.selectlineWorker].Selected) this.listViewEx1.Items[Analyze.selectlineWorker].Selected = false;
 							this.listViewEx1.Items[Analyze.selectlineWorker].Focused = false;
 							// Scrolling to the last row first and then to the selected row leaves
 							// the selected row near the top of the view rather than at the bottom.
@@ -261,7 +261,7 @@ namespace DORMELIA
 						if (this.listViewEx_M4_1.Items.Count != 0)
 						{
 							this.ActiveControl = this.listViewEx_M4_1; // listview操作を可能にする(キャプチャ表示開始時のアクティブ領域として長いので省略)
-							this.listViewEx_M4_1.Items[Analyze.selectlineWorker].Selected = false;
+							if (this.listViewEx_M4_1.Items[Analyze.selectlineWorker].Selected) this.listViewEx_M4_1.Items[Analyze.selectlineWorker].Selected = false;
 							this.listViewEx_M4_1.Items[Analyze.selectlineWorker].Focused = false;
 							this.listViewEx_M4_1.EnsureVisible(this.listViewEx_M4_1.Items.Count - 1); // 最下端に移動する(みやすさのため)
 							this.listViewEx_M4_1.EnsureVisible(Analyze.selectlineWorker);
@@ -273,7 +273,7 @@ namespace DORMELIA
 						if (this.listViewEx_FREE1.Items.Count != 0)
 						{
 							this.ActiveControl = this.listViewEx_FREE1; // listview操作を可能にする(キャプチャ表示開始時のアクティブ領域として長いので省略)
-							this.listViewEx_FREE1.Items[Analyze.selectlineWorker].Selected = false;
+							if (this.listViewEx_FREE1.Items[Analyze.selectlineWorker].Selected) this.listViewEx_FREE1.Items[Analyze.selectlineWorker].Selected = false;
 							this.listViewEx_FREE1.Items[Analyze.selectlineWorker].Focused = false;
 							this.listViewEx_FREE1.EnsureVisible(this.listViewEx_FREE1.Items.Count - 1); // 最下端に移動する(みやすさのため)
 							this.listViewEx_FREE1.EnsureVisible(Analyze.selectlineWorker);

@@ -17,7 +17,7 @@ namespace DORMELIA.Tests
     public class FilterTests
     {
         static Form_Ana_Filter F => GVal.form_Ana_Filter;
-        static string History => Path.Combine(AppHost.Dir, "filterSetting.bin");
+        internal static string History => Path.Combine(AppHost.Dir, "filterSetting.bin");
 
         static string Cell(int col, int row) => F.dataGridViewEx1_ANA_FILETR[col, row].Value.ToString();
 
@@ -30,7 +30,7 @@ namespace DORMELIA.Tests
         }
 
         /// <summary>Types a destination the way the user does: text, then leaving the box.</summary>
-        static void SetDestination(string text)
+        internal static void SetDestination(string text)
         {
             F.textBox_FILTER_DST.Text = text;
             Click(F, "textBox_FILTER_DST_Leave");
@@ -66,7 +66,7 @@ namespace DORMELIA.Tests
             if (err != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(err).Throw();
         }
 
-        static void Ok(Action set) => Dialog("button_ANA_FILTEROK_Click", set);
+        internal static void Ok(Action set) => Dialog("button_ANA_FILTEROK_Click", set);
 
         // ---------------------------------------------------------------- jobs
 

@@ -27,13 +27,13 @@ namespace DORMELIA.Tests
             return f;
         }
 
-        /// <summary>Ethernet frame: 14-byte header, length, message control, destination, source, 8 payload bytes.</summary>
-        static byte[] Eth(int dst, int src)
+        /// <summary>Ethernet frame: 14-byte header, length, message control (type), destination, source, 8 payload bytes.</summary>
+        static byte[] Eth(int dst, int src, int type = 0x30)
         {
             var f = new byte[30];
             byte[] head = { 0x00, 0x11, 0x22, 0x33, 0x44, 0x55, 0x00, 0xAA, 0xBB, 0xCC, 0xDD, 0xEE, 0x88, 0xA4 };
             head.CopyTo(f, 0);
-            f[14] = 0x10; f[16] = 0x30; f[18] = (byte)dst; f[20] = (byte)src;
+            f[14] = 0x10; f[16] = (byte)type; f[18] = (byte)dst; f[20] = (byte)src;
             for (int i = 0; i < 8; i++) f[22 + i] = (byte)(0x50 + i);
             return f;
         }
@@ -131,6 +131,49 @@ namespace DORMELIA.Tests
             Assert.Equal("1100", Row(M.listViewEx1, "listViewEx1_RetrieveVirtualItem", 0)[4]);
         }
 
+        /// <summary>
+        /// Draws row i of the M4 list through its DrawSubItem handler, the Type column and then the
+        /// data column, and counts the data column's pixels that are more red than green.
+        /// </summary>
+        static int RedPixels(int i)
+        {
+            var e = new RetrieveVirtualItemEventArgs(i);
+            Raise(M, "listViewEx1_RetrieveVirtualItem", M.listViewEx_M4_1, e);
+            using (var bmp = new System.Drawing.Bitmap(400, 20))
+            using (var g = System.Drawing.Graphics.FromImage(bmp))
+            {
+                var bounds = new System.Drawing.Rectangle(0, 0, 400, 20);
+                foreach (int c in new[] { 5, 8 })
+                    Raise(M, "listViewEx_M4_1_DrawSubItem", M.listViewEx_M4_1, new DrawListViewSubItemEventArgs(g, bounds,
+                        e.Item, e.Item.SubItems[c], i, c, M.listViewEx_M4_1.Columns[c], 0));
+                int red = 0;
+                for (int x = 0; x < 400; x++)
+                    for (int y = 0; y < 20; y++)
+                        if (bmp.GetPixel(x, y).R - bmp.GetPixel(x, y).G > 100) red++;
+                return red;
+            }
+        }
+
+        [Fact]
+        public void M4RowTakesTheColourOfItsHexFrameType()
+        {
+            Mode(0);
+            Read(Log("m4types", null, Eth(3, 1, 0x0A), Eth(4, 1, 0x10)));
+            Mode(1);
+            AppHost.Ui(() =>
+            {
+                var button = DisplayEditCommon.ColorArrayDSC[10];       // FTYPE10, type 0x0A
+                var colour = button.BackColor;
+                button.BackColor = System.Drawing.Color.Red;
+                try
+                {
+                    Assert.True(RedPixels(0) > 0);
+                    Assert.Equal(0, RedPixels(1));                      // type 10h matches no entry: black
+                }
+                finally { button.BackColor = colour; }
+            });
+        }
+
         [Fact]
         public void M4ColumnCombosHideAndShowTheirColumn()
         {
@@ -220,6 +263,78 @@ namespace DORMELIA.Tests
             });
         }
 
+        /// <summary>Runs a list menu jump and checks that its row was brought into view.</summary>
+        static void Jump(ListView list, string item, int row)
+        {
+            Click(M, "toolStripMenuItem_" + item + "_Click");
+            var bounds = list.Items[row].Bounds;
+            Assert.InRange(bounds.Top, 0, list.ClientSize.Height - bounds.Height);
+        }
+
+        [Fact]
+        public void JumpsScrollALongListWhileAnotherRowIsSelected()
+        {
+            var frames = new byte[52][];
+            var flags = new uint[52];
+            for (int i = 0; i < 52; i++)
+            {
+                frames[i] = new byte[30];                                   // long enough for the M4 view
+                M3(i % 4 == 3 ? 4 : 3, 1, 2, i).CopyTo(frames[i], 0);
+            }
+            flags[23] = flags[44] = 4;                                      // retries
+            flags[14] = flags[40] = 0x80000000;                             // references
+            flags[10] = flags[30] = 2;                                      // filter hits
+            Mode(0);
+            Read(Log("long", flags, frames));
+            for (int m = 0; m < 3; m++)
+            {
+                Mode(m);
+                AppHost.Ui(() =>
+                {
+                    var list = m == 0 ? M.listViewEx1 : m == 1 ? M.listViewEx_M4_1 : M.listViewEx_FREE1;
+                    list.Items[1].Selected = true;
+                    Analyze.nowViewRtryPosition = Analyze.nowViewReferPosition = Analyze.nowViewFilterPosition = 1;
+                    if (m == 0)
+                    {
+                        Jump(list, "ANA_JMPRTRYB", 23);
+                        Jump(list, "ANA_JMPRTRYB", 44);
+                        Jump(list, "ANA_JMPRTRYF", 23);
+                    }
+                    Jump(list, "ANA_JMPREFB", 14);
+                    Jump(list, "ANA_JMPREFB", 40);
+                    Jump(list, "ANA_JMPREFF", 14);
+                    Jump(list, "ANA_JMPFILTB", 10);
+                    Jump(list, "ANA_JMPFILTB", 30);
+                    Jump(list, "ANA_JMPFILTF", 10);
+                    list.Items[1].Selected = false;
+                });
+            }
+            Mode(0);
+            FilterDestination3();
+            PressFilter();
+            AppHost.Ui(() =>
+            {
+                var list = M.listViewEx2;
+                Assert.Equal(39, list.VirtualListSize);
+                list.Items[30].Selected = true;
+                Click(M, "toolStripMenuItem_ANAFIL_reference_Click");
+                list.Items[30].Selected = false;
+                list.Items[1].Selected = true;
+                Analyze.nowViewReferPosition = 1;
+                Jump(list, "ANAFIL_JMPREFB", 30);
+                list.Items[1].Selected = false;
+            });
+            PressFilter();
+        }
+
+        /// <summary>Filters on destination 0003, set in the dialog that the toolbar's Filter Setting button opens.</summary>
+        static void FilterDestination3() => FilterTests.Ok(() =>
+        {
+            File.Delete(FilterTests.History);
+            Click(GVal.form_Ana_Filter, "button_ANA_SETALLCLR_Click");
+            FilterTests.SetDestination("0003");
+        });
+
         /// <summary>Presses the Filter button and waits for its worker to finish.</summary>
         static void PressFilter()
         {
@@ -237,15 +352,7 @@ namespace DORMELIA.Tests
         {
             Mode(0);
             Read(M3Log());
-            AppHost.Ui(() =>
-            {
-                var f = GVal.form_Ana_Filter;
-                File.Delete(Path.Combine(AppHost.Dir, "filterSetting.bin"));
-                Click(f, "button_ANA_SETALLCLR_Click");
-                f.textBox_FILTER_DST.Text = "0003";
-                Click(f, "textBox_FILTER_DST_Leave");
-                Click(f, "button_ANA_FILTEROK_Click");
-            });
+            FilterDestination3();
             PressFilter();
             AppHost.Ui(() =>
             {
