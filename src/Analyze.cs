@@ -1846,7 +1846,7 @@ namespace DORMELIA
             // The frame header is the 8-byte mark, then a 4-byte user header, then a 4-byte frame
             // header whose upper 16 bits are the frame length and whose bits 14..15 are the port.
             // Near the end of the ring, the header is copied byte by byte with wrap-around.
-            if((ringBuffer == true)&&((baseOfs+8+4) >= bufSize))
+            if((ringBuffer == true)&&((baseOfs+8+4+4) > bufSize))
             {
                 for( i = 0; i < 16; i++ )
                 {
