@@ -167,8 +167,9 @@ namespace DORMELIA
         {
             byte[] buffer;
             // Value.ToString() assumes the cell is never null. Every cell in the grid is expected
-            // to hold a character or an 'X'.
+            // to hold a character or an 'X'; a cell emptied with Delete counts as a typed x.
             string str = GVal.form_Ana_Filter.dataGridViewEx1_ANA_FILETR[e.ColumnIndex, e.RowIndex].Value.ToString();
+            if (str.Length == 0) str = "x";
             string str3 = str;
             switch (str3)
             {
