@@ -105,7 +105,7 @@ namespace DORMELIA
                     {
                         // The message number is normalised to 4 hex digits, matching its four grid
                         // cells. For example, "2A" becomes "002A". Longer input is not trimmed.
-                        GVal.form_Ana_Filter.textBox_FILTER_MSG.Text = GVal.form_Ana_Filter.textBox_FILTER_MSG.Text.PadLeft(4, '0');
+                        GVal.form_Ana_Filter.textBox_FILTER_MSG.Text = GVal.form_Ana_Filter.textBox_FILTER_MSG.Text.Trim().PadLeft(4, '0');
                         return true;
                     }
                     GVal.form_Ana_Filter.textBox_FILTER_MSG.Text = "";
@@ -139,7 +139,7 @@ namespace DORMELIA
                     {
                         // The data length is padded to 3 digits, matching cells 0x13, 20 and 0x17.
                         // For example, "5" becomes "005".
-                        GVal.form_Ana_Filter.textBox_FILTER_DLEN.Text = GVal.form_Ana_Filter.textBox_FILTER_DLEN.Text.PadLeft(3, '0');
+                        GVal.form_Ana_Filter.textBox_FILTER_DLEN.Text = GVal.form_Ana_Filter.textBox_FILTER_DLEN.Text.Trim().PadLeft(3, '0');
                         return true;
                     }
                     GVal.form_Ana_Filter.textBox_FILTER_DLEN.Text = "";

@@ -20,7 +20,7 @@ namespace DORMELIA
                     // Short input is left-padded with 'X' so unspecified leading digits become
                     // wildcards. For example "1A" becomes "XX1A". Text longer than four characters
                     // is not trimmed; only the first four are used.
-                    str = GVal.form_Ana_Filter.textBox_FILTER_DST.Text.PadLeft(4, 'X');
+                    str = GVal.form_Ana_Filter.textBox_FILTER_DST.Text.Trim().PadLeft(4, 'X');
                     // The first two characters go to columns 4 and 5 and the last two to columns 1
                     // and 2, so the grid shows the two character pairs in swapped order.
                     GVal.form_Ana_Filter.dataGridViewEx1_ANA_FILETR[4, 0].Value = str[0];
@@ -63,7 +63,7 @@ namespace DORMELIA
                     GVal.form_Ana_Filter.textBox_FILTER_SRC.Text = GVal.form_Ana_Filter.textBox_FILTER_SRC.Text.ToUpperInvariant();
                     // Same padding and pair swap as the destination: characters 0 and 1 go to
                     // columns 10 and 11, and characters 2 and 3 go to columns 7 and 8.
-                    str = GVal.form_Ana_Filter.textBox_FILTER_SRC.Text.PadLeft(4, 'X');
+                    str = GVal.form_Ana_Filter.textBox_FILTER_SRC.Text.Trim().PadLeft(4, 'X');
                     GVal.form_Ana_Filter.dataGridViewEx1_ANA_FILETR[10, 0].Value = str[0];
                     if (str[0] == 'X')
                     {

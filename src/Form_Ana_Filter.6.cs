@@ -193,7 +193,7 @@ namespace DORMELIA
             {
                 // Padding to width 1 leaves any non-empty text unchanged, so this never adds a
                 // zero.
-                GVal.form_Ana_Filter.textBox_SVCOMSTS_VENDER.Text = GVal.form_Ana_Filter.textBox_SVCOMSTS_VENDER.Text.PadLeft(1, '0');
+                GVal.form_Ana_Filter.textBox_SVCOMSTS_VENDER.Text = GVal.form_Ana_Filter.textBox_SVCOMSTS_VENDER.Text.Trim().PadLeft(1, '0');
                 return true;
             }
             else
@@ -401,7 +401,7 @@ namespace DORMELIA
             {
                 // Left-padding with zeros gives set_grid its four characters. For example, "A"
                 // becomes "000A".
-                GVal.form_Ana_Filter.textBox_SVOUTIO_VENDER.Text = GVal.form_Ana_Filter.textBox_SVOUTIO_VENDER.Text.PadLeft(4, '0');
+                GVal.form_Ana_Filter.textBox_SVOUTIO_VENDER.Text = GVal.form_Ana_Filter.textBox_SVOUTIO_VENDER.Text.Trim().PadLeft(4, '0');
                 return true;
             }
             else

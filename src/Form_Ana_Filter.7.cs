@@ -451,7 +451,7 @@ namespace DORMELIA
             {
                 // PadLeft turns a single digit such as "A" into "0A", so the two grid cells always
                 // receive one character each.
-                GVal.form_Ana_Filter.textBox_SVINIO_VENDER.Text = GVal.form_Ana_Filter.textBox_SVINIO_VENDER.Text.PadLeft(2, '0');//Siempre se verifica que se tenga 2 digitos.
+                GVal.form_Ana_Filter.textBox_SVINIO_VENDER.Text = GVal.form_Ana_Filter.textBox_SVINIO_VENDER.Text.Trim().PadLeft(2, '0');//Siempre se verifica que se tenga 2 digitos.
                 return true;
             }
             else
@@ -663,7 +663,7 @@ namespace DORMELIA
             }
             else
             {
-                // Cells 37 and 38 go back to "X" only when the text is empty and neither direction
+                // Cell 38 goes back to "X" only when the text is empty and neither direction
                 // box is checked, because cell 38 is shared with those boxes.
                 if ((GVal.form_Ana_Filter.textBox_INVCMDCTRL_V0207.Text.Length == 0) &&
                     (!GVal.form_Ana_Filter.checkBox_INVCMDCTRL_FORWARD.Checked) &&
@@ -678,8 +678,15 @@ namespace DORMELIA
                 else
                 {
                     // This is reached for non-hex text, or for empty text while a direction box is
-                    // still checked. In both cases only the text is cleared and the cells keep
-                    // their current contents.
+                    // still checked. For empty text, cell 37 is reset and bits 0x8 and 0x4 of cell
+                    // 38 are cleared, keeping the direction bits. Non-hex text leaves the cells as
+                    // they are.
+                    if (GVal.form_Ana_Filter.textBox_INVCMDCTRL_V0207.Text.Length == 0)
+                    {
+                        GVal.form_Ana_Filter.dataGridViewEx1_ANA_FILETR[37, 0].Value = 'X';
+                        GVal.form_Ana_Filter.dataGridViewEx1_ANA_FILETR[37, 0].Style.BackColor = Color.White;
+                        GVal.form_Ana_Filter.dataGridViewEx1_ANA_FILETR[38, 0].Value = (getGridData(38, 0) & ~0xC).ToString("X1");
+                    }
                     GVal.form_Ana_Filter.textBox_INVCMDCTRL_V0207.Text = "";
                 }
                 return false;

@@ -76,7 +76,14 @@ namespace DORMELIA
                 else
                 {
                     // Non-hex text is erased while the grid keeps its last written value. An empty
-                    // box with ARESET ticked also lands here and leaves both cells as they are.
+                    // box with ARESET ticked also lands here; it resets cell 40 and clears bits 0x8
+                    // and 0x4 of cell 41, keeping the ARESET bit.
+                    if (GVal.form_Ana_Filter.textBox_INVCMDCTRL_V1015.Text.Length == 0)
+                    {
+                        GVal.form_Ana_Filter.dataGridViewEx1_ANA_FILETR[40, 0].Value = 'X';
+                        GVal.form_Ana_Filter.dataGridViewEx1_ANA_FILETR[40, 0].Style.BackColor = Color.White;
+                        GVal.form_Ana_Filter.dataGridViewEx1_ANA_FILETR[41, 0].Value = (getGridData(41, 0) & ~0xC).ToString("X1");
+                    }
                     GVal.form_Ana_Filter.textBox_INVCMDCTRL_V1015.Text = "";
                 }
             return false;
@@ -139,7 +146,7 @@ namespace DORMELIA
             Boolean Result = int.TryParse(GVal.form_Ana_Filter.textBox_INVCMDCTRL_V1631.Text, System.Globalization.NumberStyles.HexNumber, cultureInfo, out num);
             if (Result == true)
             {
-                GVal.form_Ana_Filter.textBox_INVCMDCTRL_V1631.Text = GVal.form_Ana_Filter.textBox_INVCMDCTRL_V1631.Text.PadLeft(2, '0');
+                GVal.form_Ana_Filter.textBox_INVCMDCTRL_V1631.Text = GVal.form_Ana_Filter.textBox_INVCMDCTRL_V1631.Text.Trim().PadLeft(2, '0');
                 return true;
             }
 
@@ -420,6 +427,12 @@ namespace DORMELIA
                 }
                 else
                 {
+                    if (GVal.form_Ana_Filter.textBox_INVCMDSTS_V0207.Text.Length == 0)
+                    {
+                        GVal.form_Ana_Filter.dataGridViewEx1_ANA_FILETR[37, 0].Value = 'X';
+                        GVal.form_Ana_Filter.dataGridViewEx1_ANA_FILETR[37, 0].Style.BackColor = Color.White;
+                        GVal.form_Ana_Filter.dataGridViewEx1_ANA_FILETR[38, 0].Value = (getGridData(38, 0) & ~0xC).ToString("X1");
+                    }
                     GVal.form_Ana_Filter.textBox_INVCMDSTS_V0207.Text = "";
                 }
             return false;
@@ -501,6 +514,12 @@ namespace DORMELIA
                 }
                 else
                 {
+                    if (GVal.form_Ana_Filter.textBox_INVCMDSTS_V1015.Text.Length == 0)
+                    {
+                        GVal.form_Ana_Filter.dataGridViewEx1_ANA_FILETR[40, 0].Value = 'X';
+                        GVal.form_Ana_Filter.dataGridViewEx1_ANA_FILETR[40, 0].Style.BackColor = Color.White;
+                        GVal.form_Ana_Filter.dataGridViewEx1_ANA_FILETR[41, 0].Value = (getGridData(41, 0) & ~0xC).ToString("X1");
+                    }
                     GVal.form_Ana_Filter.textBox_INVCMDSTS_V1015.Text = "";
                 }
             return false;
@@ -550,7 +569,7 @@ namespace DORMELIA
             Boolean Result = int.TryParse(GVal.form_Ana_Filter.textBox_INVCMDSTS_V1631.Text, System.Globalization.NumberStyles.HexNumber, cultureInfo, out num);
             if (Result == true)
             {
-                GVal.form_Ana_Filter.textBox_INVCMDSTS_V1631.Text = GVal.form_Ana_Filter.textBox_INVCMDSTS_V1631.Text.PadLeft(2, '0');
+                GVal.form_Ana_Filter.textBox_INVCMDSTS_V1631.Text = GVal.form_Ana_Filter.textBox_INVCMDSTS_V1631.Text.Trim().PadLeft(2, '0');
                 return true;
             }
 
@@ -638,7 +657,7 @@ namespace DORMELIA
             Boolean Result = int.TryParse(GVal.form_Ana_Filter.textBox_INVCMDIO_V0027.Text, System.Globalization.NumberStyles.HexNumber, cultureInfo, out num);
             if (Result == true)
             {
-                GVal.form_Ana_Filter.textBox_INVCMDIO_V0027.Text = GVal.form_Ana_Filter.textBox_INVCMDIO_V0027.Text.PadLeft(7, '0');
+                GVal.form_Ana_Filter.textBox_INVCMDIO_V0027.Text = GVal.form_Ana_Filter.textBox_INVCMDIO_V0027.Text.Trim().PadLeft(7, '0');
                 return true;
             }
 
