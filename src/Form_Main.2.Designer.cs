@@ -529,8 +529,8 @@ namespace DORMELIA {
 									vdst = 0;
 								}
 								else {											//選択軸
-									vsrc = Convert.ToInt32(srcaddr_s, 16);
-									vdst = Convert.ToInt32(dstaddr_s, 16);
+									vsrc = string.IsNullOrEmpty(srcaddr_s) ? -1 : Convert.ToInt32(srcaddr_s, 16);
+									vdst = string.IsNullOrEmpty(dstaddr_s) ? -1 : Convert.ToInt32(dstaddr_s, 16);
 								}
 								//選択軸フィルター
 								if((MFilSet.mFIL_SetData[k].AxisNo == vsrc || MFilSet.mFIL_SetData[k].AxisNo == vdst) && data_s.StartsWith(MFilSet.mFIL_SetData[k].CmdNo.ToString("X2"))) {		//選択軸・選択CMD
