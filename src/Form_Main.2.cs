@@ -191,9 +191,9 @@ namespace DORMELIA {
 
 		private void toolStripMenuItem_VER_HELP_Click(System.Object sender, System.EventArgs e)
 		{
-			// The manual is looked up in the current directory, which can differ from the
-			// executable's folder.
-			helpProvider1.HelpNamespace = Directory.GetCurrentDirectory();
+			// The manual is looked up in the executable's folder, independent of the current
+			// directory.
+			helpProvider1.HelpNamespace = Application.StartupPath;
 			helpProvider1.HelpNamespace += "\\MECHATROLINK-III Analyzer Manual.chm";
 			Help.ShowHelp(this, helpProvider1.HelpNamespace, HelpNavigator.Topic);
 		}
