@@ -250,9 +250,10 @@ namespace DORMELIA
                         int iRet_x = netANALYZER.netana_set_filelist(m_hDevice, strDir, strFilename, (uint)GVal.form_Ana_Setting.CaptureFileCount.Value, 1024 * 1024 * 1024);
                         if (ShowDriverError("Error Setting Capture File.", iRet_x))
                         {
-                            // Leaves the start without starting capture. The flags and counters
-                            // reset above stay as they are, and the buttons stay in their start
-                            // state.
+                            // Leaves the start without starting capture. The counters reset above
+                            // stay as they are, the capture flag is cleared, and the buttons return
+                            // to their start state.
+                            rollbackCaptureStart();
                             return;
                         }
                     }
@@ -299,12 +300,42 @@ namespace DORMELIA
 
                     GVal.form_Main.timer_ANA_CAP.Start();
                 }
+                else
+                {
+                    rollbackCaptureStart();
+                }
                 // The start time is recorded even when the start fails.
                 Analyze.capStartTime = System.DateTime.Now;
             }
 
         }
 
+
+        // Undoes the start state when capture could not be started.
+        private void rollbackCaptureStart()
+        {
+            Analyze.capStartFlg = false;
+            Analyze.autoRstEv.Reset();
+            GVal.form_Main.toolStripMenuItem_ANA_JMPFILTF.Enabled = true;
+            GVal.form_Main.toolStripMenuItem_ANA_JMPFILTB.Enabled = true;
+            GVal.form_Main.toolStripMenuItem_ANA_JMPTRIG.Enabled = true;
+            GVal.form_Main.toolStripMenuItem_ANA_JMPRTRYF.Enabled = true;
+            GVal.form_Main.toolStripMenuItem_ANA_JMPRTRYB.Enabled = true;
+            GVal.form_Main.toolStripMenuItem_ANA_NUMBER.Enabled = true;
+            GVal.form_Main.toolStripMenuItem_ANA_PREVIOS.Enabled = true;
+            GVal.form_Main.toolStripMenuItem_ANA_reference.Enabled = true;
+            GVal.form_Main.toolStripMenuItem_ANA_JMPREFF.Enabled = true;
+            GVal.form_Main.toolStripMenuItem_ANA_JMPREFB.Enabled = true;
+            GVal.form_ANA_Chart.chartEx_ANA_CYCLE.ChartAreas[0].AxisX.ScrollBar.Enabled = true;
+            GVal.form_ANA_Chart.chartEx_ANA_CYCLE2.ChartAreas[0].AxisX.ScrollBar.Enabled = true;
+            GVal.form_Main.toolStripComboBox_ANA_CAPMODE.Enabled = true;
+            GVal.form_Main.toolStripComboBox_M4CFG_DISPLINE.Enabled = true;
+            GVal.form_Main.toolStripButton_LOGSAVE.Enabled = true;
+            GVal.form_Main.toolStripButton_LOGFILEREAD.Enabled = true;
+            GVal.form_Main.toolStripButton_ANA_TRIG.Enabled = true;
+            GVal.form_Main.toolStripDropDownButton_ANA_SETTING3.Enabled = true;
+            GVal.form_Main.toolStripButton_ANA_SETTING_M.Enabled = true;
+        }
 
         private void stsUpdate()
         {
