@@ -765,7 +765,7 @@ namespace DORMELIA
             }
             // 経過時間
 
-            if(Analyze.dataFilterFlg == false){
+            if(mode == true){
                 if ((Analyze.localCaptureData[e.ItemIndex].usrFlameHeader & 0x80000000) == 0x80000000) {
                     e.Item.SubItems.Add("*REFERENCE*", Color.Black, Color.Cyan, drawFont);
                 }

@@ -193,7 +193,7 @@ namespace DORMELIA
                 // starts a frame shows its time.
                 e.Item.SubItems.Add("", fColor, bColor, font);
             }
-            else if (!Analyze.dataFilterFlg)
+            else if (mode)
             {
                 // Rows with the top header bit set show "*REFERENCE*" in black on cyan in place of
                 // the time. Only that cell is affected; the other cells keep the colours chosen
@@ -389,7 +389,7 @@ namespace DORMELIA
             }
 
             // サブアイテムにセット
-            if (!Analyze.dataFilterFlg)
+            if (mode)
             {
                 if ((Analyze.localCaptureData[e.ItemIndex].usrFlameHeader & 0x80000000u) == 0x80000000u)
                 {
