@@ -730,7 +730,7 @@ namespace DORMELIA
                 }
 
             }
-            if ((Analyze.localCaptureData[e.ItemIndex].usrFlameHeader & 0x00000008) == 0x00000008) {
+            if (((mode ? Analyze.localCaptureData[e.ItemIndex].usrFlameHeader : Analyze.filterCaptureData[e.ItemIndex].usrFlameHeader) & 0x00000008) == 0x00000008) {
                 fcolor = Color.FromArgb((Int32)Analyze.colorData.errFa, (Int32)Analyze.colorData.errFr,
                                         (Int32)Analyze.colorData.errFg, (Int32)Analyze.colorData.errFb);
                 bcolor = Color.FromArgb((Int32)Analyze.colorData.errBa, (Int32)Analyze.colorData.errBr,

@@ -178,7 +178,7 @@ namespace DORMELIA
             }
 
             // エラーデータの色取得
-            if ((Analyze.localCaptureData[e.ItemIndex].usrFlameHeader & 0x08u) == 0x08u)
+            if (((mode ? Analyze.localCaptureData[e.ItemIndex].usrFlameHeader : Analyze.filterCaptureData[e.ItemIndex].usrFlameHeader) & 0x08u) == 0x08u)
             {
                 fColor = Color.FromArgb((int)Analyze.colorData.errFa, (int)Analyze.colorData.errFr,
                                         (int)Analyze.colorData.errFg, (int)Analyze.colorData.errFb);
@@ -380,7 +380,7 @@ namespace DORMELIA
             }
 
             // エラーデータの色取得
-            if ((Analyze.localCaptureData[e.ItemIndex].usrFlameHeader & 0x08u) == 0x08u)
+            if (((mode ? Analyze.localCaptureData[e.ItemIndex].usrFlameHeader : Analyze.filterCaptureData[e.ItemIndex].usrFlameHeader) & 0x08u) == 0x08u)
             {
                 fColor = Color.FromArgb((int)Analyze.colorData.errFa, (int)Analyze.colorData.errFr,
                                         (int)Analyze.colorData.errFg, (int)Analyze.colorData.errFb);
