@@ -49,6 +49,7 @@ namespace DORMELIA
                 bool modeChk = false;
                 endTrigger = false;
                 selfTrigger = false;
+                trigFlagOfs = UInt32.MaxValue;
 
                 while (Analyze.capStartFlg)
 				{
@@ -74,7 +75,10 @@ namespace DORMELIA
 								selfTrigger = true;
 								// Clears bit 0 at the trigger-flag byte that was set when the
 								// trigger fired. Only one frame keeps the trigger mark.
-								Analyze.captureDataBuff[trigFlagOfs] &= 0xfe;
+								if (trigFlagOfs != UInt32.MaxValue)
+								{
+									Analyze.captureDataBuff[trigFlagOfs] &= 0xfe;
+								}
 								Analyze.realtimeTrigFlg = false;
 							
 								// 再スタートボタン有効
@@ -704,13 +708,13 @@ namespace DORMELIA
             {
                 if (MFil.firstChk[i] == false)
                 {
-                    MFil.firstChkData[i] = data & MFilSet.mFIL_SetData[i].MaskBit;
+                    MFil.firstChkData[i] = data & ~MFilSet.mFIL_SetData[i].MaskBit;
                     MFil.firstChk[i] = true;
                     return false;
                 }
                 else
                 {
-                    if (MFil.firstChkData[i] != data)
+                    if (MFil.firstChkData[i] != (data & ~MFilSet.mFIL_SetData[i].MaskBit))
                     {
                         return true;
                     }
