@@ -403,21 +403,39 @@ namespace Zaldato
         {
             NETANA_INTERNAL_FILTER_T ptInternalFilterA = new NETANA_INTERNAL_FILTER_T();
             NETANA_INTERNAL_FILTER_T ptInternalFilterB = new NETANA_INTERNAL_FILTER_T();
+            GCHandle[] ahPinned = new GCHandle[4];
 
-            if ( ptFilterA.ulFilterSize > 0 )
+            try
             {
-                ptInternalFilterA.ulFilterSize = ptFilterA.ulFilterSize;
-                ptInternalFilterA.pbMask = Marshal.UnsafeAddrOfPinnedArrayElement( ptFilterA.pbMask, 0 );
-                ptInternalFilterA.pbValue = Marshal.UnsafeAddrOfPinnedArrayElement( ptFilterA.pbValue, 0 );
-            }
-            if ( ptFilterB.ulFilterSize > 0 )
-            {
-                ptInternalFilterB.ulFilterSize = ptFilterB.ulFilterSize;
-                ptInternalFilterB.pbMask = Marshal.UnsafeAddrOfPinnedArrayElement( ptFilterB.pbMask, 0 );
-                ptInternalFilterB.pbValue = Marshal.UnsafeAddrOfPinnedArrayElement( ptFilterB.pbValue, 0 );
-            }
+                if ( ptFilterA.ulFilterSize > 0 )
+                {
+                    ptInternalFilterA.ulFilterSize = ptFilterA.ulFilterSize;
+                    ahPinned[0] = GCHandle.Alloc( ptFilterA.pbMask, GCHandleType.Pinned );
+                    ahPinned[1] = GCHandle.Alloc( ptFilterA.pbValue, GCHandleType.Pinned );
+                    ptInternalFilterA.pbMask = Marshal.UnsafeAddrOfPinnedArrayElement( ptFilterA.pbMask, 0 );
+                    ptInternalFilterA.pbValue = Marshal.UnsafeAddrOfPinnedArrayElement( ptFilterA.pbValue, 0 );
+                }
+                if ( ptFilterB.ulFilterSize > 0 )
+                {
+                    ptInternalFilterB.ulFilterSize = ptFilterB.ulFilterSize;
+                    ahPinned[2] = GCHandle.Alloc( ptFilterB.pbMask, GCHandleType.Pinned );
+                    ahPinned[3] = GCHandle.Alloc( ptFilterB.pbValue, GCHandleType.Pinned );
+                    ptInternalFilterB.pbMask = Marshal.UnsafeAddrOfPinnedArrayElement( ptFilterB.pbMask, 0 );
+                    ptInternalFilterB.pbValue = Marshal.UnsafeAddrOfPinnedArrayElement( ptFilterB.pbValue, 0 );
+                }
 
-            return _netana_get_filter( hDev, ulPort, ref ptInternalFilterA, ref ptInternalFilterB, ref pulRelationShip );
+                return _netana_get_filter( hDev, ulPort, ref ptInternalFilterA, ref ptInternalFilterB, ref pulRelationShip );
+            }
+            finally
+            {
+                for ( int i = 0; i < ahPinned.Length; i++ )
+                {
+                    if ( ahPinned[i].IsAllocated )
+                    {
+                        ahPinned[i].Free();
+                    }
+                }
+            }
         }
 
         /// <summary>
@@ -428,21 +446,39 @@ namespace Zaldato
         {
             NETANA_INTERNAL_FILTER_T ptInternalFilterA = new NETANA_INTERNAL_FILTER_T();
             NETANA_INTERNAL_FILTER_T ptInternalFilterB = new NETANA_INTERNAL_FILTER_T();
+            GCHandle[] ahPinned = new GCHandle[4];
 
-            if ( ptFilterA.ulFilterSize > 0 )
+            try
             {
-                ptInternalFilterA.ulFilterSize = ptFilterA.ulFilterSize;
-                ptInternalFilterA.pbMask = Marshal.UnsafeAddrOfPinnedArrayElement( ptFilterA.pbMask, 0 );
-                ptInternalFilterA.pbValue = Marshal.UnsafeAddrOfPinnedArrayElement( ptFilterA.pbValue, 0 );
-            }
-            if ( ptFilterB.ulFilterSize > 0 )
-            {
-                ptInternalFilterB.ulFilterSize = ptFilterB.ulFilterSize;
-                ptInternalFilterB.pbMask = Marshal.UnsafeAddrOfPinnedArrayElement( ptFilterB.pbMask, 0 );
-                ptInternalFilterB.pbValue = Marshal.UnsafeAddrOfPinnedArrayElement( ptFilterB.pbValue, 0 );
-            }
+                if ( ptFilterA.ulFilterSize > 0 )
+                {
+                    ptInternalFilterA.ulFilterSize = ptFilterA.ulFilterSize;
+                    ahPinned[0] = GCHandle.Alloc( ptFilterA.pbMask, GCHandleType.Pinned );
+                    ahPinned[1] = GCHandle.Alloc( ptFilterA.pbValue, GCHandleType.Pinned );
+                    ptInternalFilterA.pbMask = Marshal.UnsafeAddrOfPinnedArrayElement( ptFilterA.pbMask, 0 );
+                    ptInternalFilterA.pbValue = Marshal.UnsafeAddrOfPinnedArrayElement( ptFilterA.pbValue, 0 );
+                }
+                if ( ptFilterB.ulFilterSize > 0 )
+                {
+                    ptInternalFilterB.ulFilterSize = ptFilterB.ulFilterSize;
+                    ahPinned[2] = GCHandle.Alloc( ptFilterB.pbMask, GCHandleType.Pinned );
+                    ahPinned[3] = GCHandle.Alloc( ptFilterB.pbValue, GCHandleType.Pinned );
+                    ptInternalFilterB.pbMask = Marshal.UnsafeAddrOfPinnedArrayElement( ptFilterB.pbMask, 0 );
+                    ptInternalFilterB.pbValue = Marshal.UnsafeAddrOfPinnedArrayElement( ptFilterB.pbValue, 0 );
+                }
 
-            return _netana_set_filter( hDev, ulPort, ref ptInternalFilterA, ref ptInternalFilterB, ulRelationShip );
+                return _netana_set_filter( hDev, ulPort, ref ptInternalFilterA, ref ptInternalFilterB, ulRelationShip );
+            }
+            finally
+            {
+                for ( int i = 0; i < ahPinned.Length; i++ )
+                {
+                    if ( ahPinned[i].IsAllocated )
+                    {
+                        ahPinned[i].Free();
+                    }
+                }
+            }
         }        
     };
 }
