@@ -117,6 +117,21 @@ namespace DORMELIA.Tests
         public void CaptureListsFramesByTimestampWithRetryMark()
         {
             AppHost.Start();
+            // A start the card refuses (file capture into a folder, no file name) leaves the toolbar usable.
+            string message = null;
+            AppHost.Ui(() =>
+            {
+                AppHost.OpenCard();
+                GVal.form_Ana_Setting.checkFilecapture.Checked = true;
+                GVal.form_Ana_Setting.Basefile.Text = Path.GetTempPath();
+                var t = LogTests.CloseMessage(m => message = m);
+                try { AppHost.Call(GVal.form_Main, "toolStripButton_ANA_CAPSTART_Click", null, EventArgs.Empty); }
+                finally { t.Dispose(); GVal.form_Ana_Setting.checkFilecapture.Checked = false; }
+                Assert.StartsWith("Error Setting Capture File.", message);
+                Assert.False(Analyze.capStartFlg);
+                Assert.True(GVal.form_Main.toolStripButton_LOGFILEREAD.Enabled && GVal.form_Main.toolStripComboBox_ANA_CAPMODE.Enabled);
+            });
+
             var frames = Cycles();
             Capture(frames, frames.Count, () =>
                 Wait(() => GVal.form_Main.listViewEx1.VirtualListSize > 0 && Analyze.rtryCnt == 1, "live list"));

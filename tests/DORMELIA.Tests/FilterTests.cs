@@ -104,6 +104,25 @@ namespace DORMELIA.Tests
                 Click(F, "checkBox_COMCTRL_ALMCLR_Click");
                 Assert.Equal("8", Cell(32, 0));
                 Assert.Equal(System.Drawing.Color.Yellow, F.dataGridViewEx1_ANA_FILETR[32, 0].Style.BackColor);
+
+                // A space typed beside a vendor digit does not reach a cell.
+                F.textBox_SVINIO_VENDER.Text = " A";
+                Click(F, "textBox_SVINIO_VENDER_Leave");
+                Assert.Equal("0A", Cell(10, 1) + Cell(11, 1));
+
+                // V0207 2B with FORWARD: cell 37 "A", cell 38 C | 1. Emptying the box leaves the
+                // FORWARD bit; unchecking FORWARD then leaves no trace of 2B.
+                F.textBox_INVCMDCTRL_V0207.Text = "2B";
+                Click(F, "textBox_INVCMDCTRL_V0207_Leave");
+                F.checkBox_INVCMDCTRL_FORWARD.Checked = true;
+                Click(F, "checkBox_INVCMDCTRL_FORWARD_Click");
+                Assert.Equal("AD", Cell(37, 0) + Cell(38, 0));
+                F.textBox_INVCMDCTRL_V0207.Text = "";
+                Click(F, "textBox_INVCMDCTRL_V0207_Leave");
+                Assert.Equal("X1", Cell(37, 0) + Cell(38, 0));
+                F.checkBox_INVCMDCTRL_FORWARD.Checked = false;
+                Click(F, "checkBox_INVCMDCTRL_FORWARD_Click");
+                Assert.Equal("XX", Cell(37, 0) + Cell(38, 0));
             });
         }
 
@@ -148,6 +167,11 @@ namespace DORMELIA.Tests
                 Call(F, "dataGridViewEx1_ANA_FILETR_CellValidated", grid, new DataGridViewCellEventArgs(2, 0));
                 Assert.Equal("X", Cell(2, 0));
                 Assert.Equal("", F.textBox_FILTER_DST.Text);
+
+                // A cell emptied with Delete counts as an x.
+                grid[7, 3].Value = "";
+                Call(F, "dataGridViewEx1_ANA_FILETR_CellValidated", grid, new DataGridViewCellEventArgs(7, 3));
+                Assert.Equal("X", Cell(7, 3));
             });
         }
 

@@ -54,7 +54,7 @@ namespace DORMELIA.Tests
         }
 
         /// <summary>Closes the next message box and hands its text to got.</summary>
-        static System.Windows.Forms.Timer CloseMessage(Action<string> got)
+        internal static System.Windows.Forms.Timer CloseMessage(Action<string> got)
         {
             Form box = null;
             return When(() =>

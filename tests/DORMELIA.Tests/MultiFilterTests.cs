@@ -154,13 +154,13 @@ namespace DORMELIA.Tests
             };
         }
 
-        /// <summary>The frames as a binary log (FORMATS.md) read back through Log Read, answering the runtime's file dialog.</summary>
-        static void ReadLog()
+        /// <summary>The frames (by default Frames()) as a binary log (FORMATS.md) read back through Log Read, answering the runtime's file dialog.</summary>
+        static void ReadLog(List<byte[]> frames = null)
         {
             var ms = new MemoryStream();
             var w = new BinaryWriter(ms);
             w.Write(Encoding.ASCII.GetBytes("MlnkAnaB00" + "0000000000" + "0000000000" + "0000000016"));
-            var frames = Frames();
+            frames = frames ?? Frames();
             for (int i = 0; i < frames.Count; i++)
             {
                 w.Write(Encoding.ASCII.GetBytes("MlnkHead"));
@@ -330,6 +330,14 @@ namespace DORMELIA.Tests
                 // TPOS > 1000: 4 and 8 (not the NOP 1); ALM_CLR changed from the first frame's 0: 6 and 7 (not D_WAR in 5)
                 Assert.Equal(new[] { 4, 6, 7, 8 }, PressFilter());
                 Assert.Null(PressFilter());
+
+                // A frame too short for a source address (line 10) leaves the filter working with
+                // the TPOS condition on axis 3.
+                ReadLog(Frames().Concat(new[] { new byte[] { 3, 0 } }).ToList());
+                InMultiDialog(() => SetCondition(0, () => { Tpos(D.radioButton_MFILS_COND4, "1000"); D.textBox_MFILS_AXISNO.Text = "3"; }));
+                EnableTwo(true);
+                Assert.Equal(new[] { 4, 6, 7, 8 }, PressFilter());
+                PressFilter();
             }
             finally { Reset(); }
         }
@@ -451,6 +459,10 @@ namespace DORMELIA.Tests
                         var got = new ulong[] { 0x4, 0x6, 0xC, 0xC, 0x4 }.Select(decide).ToArray();
                         Assert.Equal(round ? new[] { false, false, true, false, true } : new[] { false, false, true, true, false }, got);
                     }
+                    // The trigger's Data Change watches the same unmasked bit.
+                    MFil.firstChk[4] = false;
+                    Assert.Equal(new[] { false, false, true, true, false },
+                        new ulong[] { 0x4, 0x6, 0xC, 0xC, 0x4 }.Select(v => (bool)AppHost.Call(typeof(Form_Main), "DecisionTriggerM", 4u, v)).ToArray());
                 }
                 finally
                 {

@@ -227,6 +227,24 @@ namespace DORMELIA.Tests
                 Raise(M, "listViewEx1_RetrieveVirtualItem", M.listViewEx1, e);
                 Assert.Equal(System.Drawing.Color.FromArgb(c.portBa[1], c.portBr[1], c.portBg[1], c.portBb[1]), e.Item.SubItems[4].BackColor);
             });
+
+            // A filtered row takes the error colour of its own frame only, in the M3 and the free view.
+            foreach (int mode in new[] { 0, 2 })
+            {
+                Mode(mode);
+                Read(Log("error", new uint[] { 8, 0 }, M3(0xFFFF, 1, 1, 0x00), M3(3, 1, 2, 0xA0)));
+                FilterDestination3();
+                PressFilter();
+                AppHost.Ui(() =>
+                {
+                    var c = Analyze.colorData;
+                    var e = new RetrieveVirtualItemEventArgs(0);
+                    Raise(M, "listViewEx2_RetrieveVirtualItem", M.listViewEx2, e);
+                    Assert.Equal(System.Drawing.Color.FromArgb(c.portBa[1], c.portBr[1], c.portBg[1], c.portBb[1]), e.Item.SubItems[e.Item.SubItems.Count - 1].BackColor);
+                });
+                PressFilter();
+            }
+            Mode(0);
         }
 
         [Fact]
