@@ -9,7 +9,7 @@ namespace DORMELIA.Tests
         {
             AppHost.Start();
             var m = GVal.form_Main;
-            // The demo thread's own buffers (Form_main.4.cs M4demo_worker).
+            // The demo thread's own buffers (Form_Main.M4DrawAndDemo.cs M4demo_worker).
             string[] buf = new string[11];
             int command = 0;
             int[] arg = new int[10];
