@@ -10,7 +10,7 @@ using Xunit;
 namespace DORMELIA.Tests
 {
     /// <summary>
-    /// Display edit (issue 9): the per-type field dialog, the common frame-type dialog, choosing a
+    /// Display edit: the per-type field dialog, the common frame-type dialog, choosing a
     /// KIND and hiding a field with its DETAIL box, and the offset/size range rules.
     /// </summary>
     public class DisplayEditTests
