@@ -170,8 +170,7 @@ namespace DORMELIA
             // to hold a character or an 'X'; a cell emptied with Delete counts as a typed x.
             string str = GVal.form_Ana_Filter.dataGridViewEx1_ANA_FILETR[e.ColumnIndex, e.RowIndex].Value.ToString();
             if (str.Length == 0) str = "x";
-            string str3 = str;
-            switch (str3)
+            switch (str)
             {
                 case "a":
                     GVal.form_Ana_Filter.dataGridViewEx1_ANA_FILETR[e.ColumnIndex, e.RowIndex].Value = "A";
@@ -201,8 +200,7 @@ namespace DORMELIA
                     GVal.form_Ana_Filter.dataGridViewEx1_ANA_FILETR[e.ColumnIndex, e.RowIndex].Value = "X";
                     if (e.RowIndex == 0)
                     {
-                        int columnIndex = e.ColumnIndex;
-                        switch (columnIndex)
+                        switch (e.ColumnIndex)
                         {
                             case 1:
                             case 2:
