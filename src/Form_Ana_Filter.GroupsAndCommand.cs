@@ -446,6 +446,17 @@ namespace DORMELIA
         }
 
         /// <summary>
+        /// Takes a six-bit value out of the grid: its high cell goes back to "X" and bits 0x8 and
+        /// 0x4 of its low cell are cleared, so the check-box bits 0x1 and 0x2 there stay.
+        /// </summary>
+        private void clearSixBitCells(int highCol, int lowCol)
+        {
+            GVal.form_Ana_Filter.dataGridViewEx1_ANA_FILETR[highCol, 0].Value = 'X';
+            GVal.form_Ana_Filter.dataGridViewEx1_ANA_FILETR[highCol, 0].Style.BackColor = Color.White;
+            GVal.form_Ana_Filter.dataGridViewEx1_ANA_FILETR[lowCol, 0].Value = (getGridData(lowCol, 0) & ~0xC).ToString("X1");
+        }
+
+        /// <summary>
         /// Parses the cell text as hex and yields 0 when it does not parse, so an "X" (don't care)
         /// cell reads as 0 and the first bit set on it starts from an empty nibble. Note that
         /// '\'X\'' written as a char still gives "X" through ToString.

@@ -80,9 +80,7 @@ namespace DORMELIA
                     // and 0x4 of cell 41, keeping the ARESET bit.
                     if (GVal.form_Ana_Filter.textBox_INVCMDCTRL_V1015.Text.Length == 0)
                     {
-                        GVal.form_Ana_Filter.dataGridViewEx1_ANA_FILETR[40, 0].Value = 'X';
-                        GVal.form_Ana_Filter.dataGridViewEx1_ANA_FILETR[40, 0].Style.BackColor = Color.White;
-                        GVal.form_Ana_Filter.dataGridViewEx1_ANA_FILETR[41, 0].Value = (getGridData(41, 0) & ~0xC).ToString("X1");
+                        clearSixBitCells(40, 41);
                     }
                     GVal.form_Ana_Filter.textBox_INVCMDCTRL_V1015.Text = "";
                 }
@@ -429,9 +427,7 @@ namespace DORMELIA
                 {
                     if (GVal.form_Ana_Filter.textBox_INVCMDSTS_V0207.Text.Length == 0)
                     {
-                        GVal.form_Ana_Filter.dataGridViewEx1_ANA_FILETR[37, 0].Value = 'X';
-                        GVal.form_Ana_Filter.dataGridViewEx1_ANA_FILETR[37, 0].Style.BackColor = Color.White;
-                        GVal.form_Ana_Filter.dataGridViewEx1_ANA_FILETR[38, 0].Value = (getGridData(38, 0) & ~0xC).ToString("X1");
+                        clearSixBitCells(37, 38);
                     }
                     GVal.form_Ana_Filter.textBox_INVCMDSTS_V0207.Text = "";
                 }
@@ -516,9 +512,7 @@ namespace DORMELIA
                 {
                     if (GVal.form_Ana_Filter.textBox_INVCMDSTS_V1015.Text.Length == 0)
                     {
-                        GVal.form_Ana_Filter.dataGridViewEx1_ANA_FILETR[40, 0].Value = 'X';
-                        GVal.form_Ana_Filter.dataGridViewEx1_ANA_FILETR[40, 0].Style.BackColor = Color.White;
-                        GVal.form_Ana_Filter.dataGridViewEx1_ANA_FILETR[41, 0].Value = (getGridData(41, 0) & ~0xC).ToString("X1");
+                        clearSixBitCells(40, 41);
                     }
                     GVal.form_Ana_Filter.textBox_INVCMDSTS_V1015.Text = "";
                 }

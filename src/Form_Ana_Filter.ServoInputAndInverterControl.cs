@@ -683,9 +683,7 @@ namespace DORMELIA
                     // they are.
                     if (GVal.form_Ana_Filter.textBox_INVCMDCTRL_V0207.Text.Length == 0)
                     {
-                        GVal.form_Ana_Filter.dataGridViewEx1_ANA_FILETR[37, 0].Value = 'X';
-                        GVal.form_Ana_Filter.dataGridViewEx1_ANA_FILETR[37, 0].Style.BackColor = Color.White;
-                        GVal.form_Ana_Filter.dataGridViewEx1_ANA_FILETR[38, 0].Value = (getGridData(38, 0) & ~0xC).ToString("X1");
+                        clearSixBitCells(37, 38);
                     }
                     GVal.form_Ana_Filter.textBox_INVCMDCTRL_V0207.Text = "";
                 }
