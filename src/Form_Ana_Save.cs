@@ -572,7 +572,7 @@ namespace DORMELIA
 					f.Write(arNum2, 0, 10);
 
 
-					m = (Int32)(capOfs - portNo_re);
+					m = (Int32)(portNo_re - capOfs);
 
 					// Write takes exactly 10 bytes, so the value must be non-negative.
 					// Int32.MaxValue has 10 digits and still fits.
@@ -1580,7 +1580,7 @@ namespace DORMELIA
 
 			do
 			{
-				ret = f.Read(Analyze.captureDataBuff, cnt, 4096);
+				ret = f.Read(Analyze.captureDataBuff, cnt, Math.Min(4096, Analyze.captureDataBuff.Length - cnt));
 				cnt += ret;
 
 			} while (ret != 0);
@@ -1776,6 +1776,13 @@ namespace DORMELIA
 			if (e.Cancelled == true)
 			{
 				System.IO.File.Delete(GVal.form_Main.saveFileDialog_ANA_LOGSAVE.FileName);
+			}
+			// A save that threw resets the controls and the cursor as a finished save does, then shows its error.
+			else if (e.Error != null)
+			{
+				logResetCtrl();
+				chgCursor(0);
+				MessageBox.Show(e.Error.Message, Resource.err, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
 
 		}

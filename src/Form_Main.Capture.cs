@@ -784,8 +784,8 @@ namespace DORMELIA
                 // The prefix is used as a format string, so a brace in it would break the
                 // formatting.
                 string szError = String.Format(CultureInfo.InvariantCulture, szPrefix + ". ErrorCode=0x{0:x8}", lError);
-                string szDescription = "";
-                if (0 == netANALYZER.netana_get_error_description(lError, 256, ref szDescription))
+                System.Text.StringBuilder szDescription = new System.Text.StringBuilder(256);
+                if (0 == netANALYZER.netana_get_error_description(lError, 256, szDescription))
                 {
                     szError += "\n" + szDescription;
                 }

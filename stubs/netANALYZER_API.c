@@ -23,7 +23,8 @@
  * them. Frames of disabled ports are not received. netana_get_portstat counts per port the frames
  * received, the frames rejected by the filter, the bytes on the line (frame + 8 preamble bytes)
  * and the smallest gap between frames (units of 10 ns at 100 Mbit/s). Capture mode TIMESTAMPS
- * is not offered. netana_get_error_description writes nothing into the caller's buffer.
+ * is not offered. netana_get_error_description writes the text of a code this stand-in returns
+ * into the caller's buffer, at most its size with the terminating zero; other codes are refused.
  * Build: gcc -shared -fPIC -O2 -o libnetANALYZER_API.so netANALYZER_API.c -lpthread
  */
 #define _GNU_SOURCE
@@ -198,11 +199,29 @@ int32_t netana_close_device(void *h)
     return 0;
 }
 
-int32_t netana_get_error_description(int32_t err, uint32_t size, char **buf)
+int32_t netana_get_error_description(int32_t err, uint32_t size, char *buf)
 {
-    (void)err; (void)size;
+    static const struct { uint32_t code; const char *text; } texts[] = {
+        { NETANA_INVALID_PARAMETER, "Invalid parameter" },
+        { NETANA_INVALID_PORT, "Invalid port" },
+        { NETANA_OUT_OF_MEMORY, "Out of memory" },
+        { NETANA_INVALID_POINTER, "Invalid pointer" },
+        { NETANA_DEVICE_NOT_FOUND, "Device not found" },
+        { NETANA_DEVICE_STILL_OPEN, "Device still open" },
+        { NETANA_DEVICE_NOT_OPEN, "Device not open" },
+        { NETANA_MEMORY_MAPPING_FAILED, "Memory mapping failed" },
+        { NETANA_FILE_CREATION_FAILED, "File creation failed" },
+        { NETANA_CAPTURE_ACTIVE, "Capture active" },
+        { NETANA_CAPTURE_NOT_ACTIVE, "Capture not active" },
+        { NETANA_CONFIGURATION_ERROR, "Configuration error" },
+        { NETANA_THREAD_CREATION_FAILED, "Thread creation failed" },
+        { NETANA_CAPTURE_ERROR_DRIVER_FILE_FULL, "Capture files full" },
+    };
+    size_t i;
     if (buf == NULL) return (int32_t)NETANA_INVALID_POINTER;
-    return 0;               /* writes nothing: the managed caller passes no real buffer */
+    for (i = 0; i < sizeof texts / sizeof texts[0]; i++)
+        if (texts[i].code == (uint32_t)err) { snprintf(buf, size, "%s", texts[i].text); return 0; }
+    return (int32_t)NETANA_INVALID_PARAMETER;
 }
 
 static int32_t copy_filter(PFILTER *dst, const FILTER *src)

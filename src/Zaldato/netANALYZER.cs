@@ -320,7 +320,7 @@ namespace Zaldato
         public static extern Int32 netana_driver_information( UInt32 ulDrvInfoSize, ref NETANA_DRIVER_INFORMATION_T ptDrvInfo );
 
         [ DllImport( "netANALYZER_API.dll", EntryPoint = "netana_get_error_description" ) ]
-        public static extern Int32 netana_get_error_description( Int32 iError, UInt32 ulBufferSize, [ MarshalAs( UnmanagedType.LPStr ) ] ref string szBuffer );
+        public static extern Int32 netana_get_error_description( Int32 iError, UInt32 ulBufferSize, [ MarshalAs( UnmanagedType.LPStr ) ] System.Text.StringBuilder szBuffer );
 
         /// <summary>
         /// Input and output blocks are raw pointers whose sizes are passed alongside, so the caller

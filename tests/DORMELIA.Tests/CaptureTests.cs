@@ -128,6 +128,7 @@ namespace DORMELIA.Tests
                 try { AppHost.Call(GVal.form_Main, "toolStripButton_ANA_CAPSTART_Click", null, EventArgs.Empty); }
                 finally { t.Dispose(); GVal.form_Ana_Setting.checkFilecapture.Checked = false; }
                 Assert.StartsWith("Error Setting Capture File.", message);
+                Assert.EndsWith("ErrorCode=0x80200001\nInvalid parameter", message);
                 Assert.False(Analyze.capStartFlg);
                 Assert.True(GVal.form_Main.toolStripButton_LOGFILEREAD.Enabled && GVal.form_Main.toolStripComboBox_ANA_CAPMODE.Enabled);
             });

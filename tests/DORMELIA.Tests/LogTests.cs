@@ -222,6 +222,13 @@ namespace DORMELIA.Tests
             }
             Assert.Equal(at, log.Length);
 
+            // From row 2 the third header field is the ring offset of its frame, after frame 1's 40 bytes.
+            string part = Tmp("cap3.bin");
+            Assert.Null(Save("bin", part, "2", "3"));
+            byte[] tail = File.ReadAllBytes(part);
+            Assert.Equal("MlnkAnaB00" + "0000000000" + "0000000040" + "0000000001", Encoding.ASCII.GetString(tail, 0, 40));
+            Assert.Equal(BitConverter.ToString(log, 80), BitConverter.ToString(tail, 40));
+
             Assert.Null(Read(first));
             Assert.Null(Save("bin", second));
             Assert.Equal(log, File.ReadAllBytes(second));
