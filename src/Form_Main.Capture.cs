@@ -785,7 +785,7 @@ namespace DORMELIA
                 // formatting.
                 string szError = String.Format(CultureInfo.InvariantCulture, szPrefix + ". ErrorCode=0x{0:x8}", lError);
                 System.Text.StringBuilder szDescription = new System.Text.StringBuilder(256);
-                if (0 == netANALYZER.netana_get_error_description(lError, 256, szDescription))
+                if (0 == netANALYZER.netana_get_error_description(lError, (UInt32)szDescription.Capacity, szDescription))
                 {
                     szError += "\n" + szDescription;
                 }
