@@ -351,6 +351,7 @@ namespace DORMELIA.Tests
 
         // ---------------------------------------------------------------- capture triggers
 
+        // After a stop the display worker lists the captured frames; Log Read comes back when it is done.
         static bool Capturing => (bool)typeof(Form_Main).GetField("m_fCaptureActive", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
 
         /// <summary>
@@ -426,7 +427,7 @@ namespace DORMELIA.Tests
             WaitFor(() => GVal.form_ANA_AFTERTRIG.Visible, "the after-trigger window did not show");
             Assert.True(AppHost.Ui(() => Capturing));
             AppHost.Ui(() => Click(GVal.form_ANA_AFTERTRIG, "button_ATRIG_CANCEL_Click"));   // Stop
-            WaitFor(() => !Capturing && !GVal.form_ANA_AFTERTRIG.Visible, "the capture did not stop");
+            WaitFor(() => !Capturing && !GVal.form_ANA_AFTERTRIG.Visible && GVal.form_Main.toolStripButton_LOGFILEREAD.Enabled, "the capture did not stop and list its frames");
 
             var frames = AppHost.Ui(() => Captured());
             var marked = frames.FindAll(x => (x.Item1 & 1) != 0);
@@ -447,7 +448,7 @@ namespace DORMELIA.Tests
                 F.checkBox_FILTER_RTRIG.Checked = true;                      // AFTERSZIE is 0%: stop at once
             });
             ArmAndCapture();
-            WaitFor(() => !Capturing, "the capture did not stop");
+            WaitFor(() => !Capturing && GVal.form_Main.toolStripButton_LOGFILEREAD.Enabled, "the capture did not stop and list its frames");
 
             var frames = AppHost.Ui(() => Captured());
             var marked = frames.FindAll(x => (x.Item1 & 1) != 0);
