@@ -351,8 +351,10 @@ namespace DORMELIA.Tests
 
         // ---------------------------------------------------------------- capture triggers
 
-        // After a stop the display worker lists the captured frames; Log Read comes back when it is done.
         static bool Capturing => (bool)typeof(Form_Main).GetField("m_fCaptureActive", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+
+        /// <summary>The capture has stopped and the display worker has listed its frames: Log Read is back.</summary>
+        internal static bool Listed => !Capturing && GVal.form_Main.toolStripButton_LOGFILEREAD.Enabled;
 
         /// <summary>
         /// Frames for the card stand-in, one a line (port, ns offset, bytes): cycles of a
@@ -427,7 +429,7 @@ namespace DORMELIA.Tests
             WaitFor(() => GVal.form_ANA_AFTERTRIG.Visible, "the after-trigger window did not show");
             Assert.True(AppHost.Ui(() => Capturing));
             AppHost.Ui(() => Click(GVal.form_ANA_AFTERTRIG, "button_ATRIG_CANCEL_Click"));   // Stop
-            WaitFor(() => !Capturing && !GVal.form_ANA_AFTERTRIG.Visible && GVal.form_Main.toolStripButton_LOGFILEREAD.Enabled, "the capture did not stop and list its frames");
+            WaitFor(() => Listed && !GVal.form_ANA_AFTERTRIG.Visible, "the capture did not stop and list its frames");
 
             var frames = AppHost.Ui(() => Captured());
             var marked = frames.FindAll(x => (x.Item1 & 1) != 0);
@@ -448,7 +450,7 @@ namespace DORMELIA.Tests
                 F.checkBox_FILTER_RTRIG.Checked = true;                      // AFTERSZIE is 0%: stop at once
             });
             ArmAndCapture();
-            WaitFor(() => !Capturing && GVal.form_Main.toolStripButton_LOGFILEREAD.Enabled, "the capture did not stop and list its frames");
+            WaitFor(() => Listed, "the capture did not stop and list its frames");
 
             var frames = AppHost.Ui(() => Captured());
             var marked = frames.FindAll(x => (x.Item1 & 1) != 0);

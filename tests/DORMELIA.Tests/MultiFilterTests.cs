@@ -371,7 +371,7 @@ namespace DORMELIA.Tests
                     Click(GVal.form_Main, "toolStripButton_ANA_CAPSTART_Click");
                     Assert.True((bool)capturing.GetValue(null));
                 });
-                WaitFor(() => !(bool)capturing.GetValue(null) && GVal.form_Main.toolStripButton_LOGFILEREAD.Enabled, "the capture did not stop and list its frames");
+                WaitFor(() => FilterTests.Listed, "the capture did not stop and list its frames");
 
                 // the capture memory: MlnkHead records padded to 4; the trigger mark is bit 0 of the user flags
                 var marked = AppHost.Ui(() =>
