@@ -130,6 +130,25 @@ namespace DORMELIA.Tests
             });
         }
 
+        /// <summary>
+        /// Runs act on the UI thread and, when it returns true, waits until the display worker has
+        /// rebuilt the lists (the worker shows the main progress bar meanwhile and hides it at the end).
+        /// </summary>
+        public static void Rebuild(Func<bool> act)
+        {
+            var done = new ManualResetEvent(false);
+            Ui(() =>
+            {
+                var bar = GVal.form_Main.progressBar_ANA_LOGSAVE;
+                bool shown = false;
+                EventHandler changed = null;
+                changed = (s, e) => { if (bar.Visible) shown = true; else if (shown) { bar.VisibleChanged -= changed; done.Set(); } };
+                bar.VisibleChanged += changed;
+                if (!act()) { bar.VisibleChanged -= changed; done.Set(); }
+            });
+            Assert.True(done.WaitOne(30000), "the lists were not rebuilt");
+        }
+
         public static object Field(object o, Type t, string name)
         {
             return t.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);

@@ -297,19 +297,14 @@ namespace DORMELIA.Tests
         /// <summary>Reads a log through the Log Read button, answering the runtime's file dialog, and waits for the lists.</summary>
         static void Read(string path)
         {
-            var done = new ManualResetEvent(false);
-            AppHost.Ui(() =>
+            Rebuild(() =>
             {
-                var read = GVal.form_Main.toolStripButton_LOGFILEREAD;
-                EventHandler back = null;
-                back = (s, e) => { if (read.Enabled) { read.EnabledChanged -= back; done.Set(); } };
-                read.EnabledChanged += back;
                 var dialog = GVal.form_Main.openFileDialog_ANA_LOGREAD;
                 var t = AnswerFile(dialog, path);
                 try { Click(GVal.form_Main, "toolStripButton_LOGFILEREAD_Click"); }
                 finally { t.Dispose(); }
+                return true;
             });
-            Assert.True(done.WaitOne(30000), "the lists were not rebuilt");
         }
 
         /// <summary>Presses the Filter button and waits for its worker to finish.</summary>

@@ -65,25 +65,6 @@ namespace DORMELIA.Tests
             }, () => { got((string)Field(box, box.GetType(), "msgbox_text")); box.Close(); });
         }
 
-        /// <summary>
-        /// Runs act on the UI thread and, when it returns true, waits until the display worker has
-        /// rebuilt the lists (the worker shows the main progress bar meanwhile and hides it at the end).
-        /// </summary>
-        static void Rebuild(Func<bool> act)
-        {
-            var done = new ManualResetEvent(false);
-            AppHost.Ui(() =>
-            {
-                var bar = GVal.form_Main.progressBar_ANA_LOGSAVE;
-                bool shown = false;
-                EventHandler changed = null;
-                changed = (s, e) => { if (bar.Visible) shown = true; else if (shown) { bar.VisibleChanged -= changed; done.Set(); } };
-                bar.VisibleChanged += changed;
-                if (!act()) { bar.VisibleChanged -= changed; done.Set(); }
-            });
-            Assert.True(done.WaitOne(30000), "the lists were not rebuilt");
-        }
-
         /// <summary>Reads a log through the Log Read button; returns the message shown, if any.</summary>
         static string Read(string path)
         {

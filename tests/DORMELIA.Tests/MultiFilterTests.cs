@@ -172,19 +172,14 @@ namespace DORMELIA.Tests
             string path = Path.Combine(Path.GetTempPath(), "multifiltertests.bin");
             File.WriteAllBytes(path, ms.ToArray());
 
-            var done = new ManualResetEvent(false);
-            AppHost.Ui(() =>
+            Rebuild(() =>
             {
-                var read = GVal.form_Main.toolStripButton_LOGFILEREAD;
-                EventHandler back = null;
-                back = (s, e) => { if (read.Enabled) { read.EnabledChanged -= back; done.Set(); } };
-                read.EnabledChanged += back;
                 var dialog = GVal.form_Main.openFileDialog_ANA_LOGREAD;
                 var t = AnswerFile(dialog, path);
                 try { Click(GVal.form_Main, "toolStripButton_LOGFILEREAD_Click"); }
                 finally { t.Dispose(); }
+                return true;
             });
-            Assert.True(done.WaitOne(30000), "the lists were not rebuilt");
         }
 
         /// <summary>Presses the Filter button, waits for its worker and returns the line numbers shown.</summary>

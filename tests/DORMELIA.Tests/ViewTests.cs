@@ -72,14 +72,14 @@ namespace DORMELIA.Tests
         /// <summary>Reads a log through the Log Read button, answering the runtime's file dialog.</summary>
         static void Read(string path)
         {
-            AppHost.Ui(() =>
+            Rebuild(() =>
             {
                 var dialog = M.openFileDialog_ANA_LOGREAD;
                 var t = AnswerFile(dialog, path);
                 try { Click(M, "toolStripButton_LOGFILEREAD_Click"); }
                 finally { t.Dispose(); }
+                return true;
             });
-            WaitRebuilt();
         }
 
         /// <summary>Chooses a view in the toolbar combo, as the user does, and waits for the rebuild.</summary>
