@@ -149,6 +149,18 @@ namespace DORMELIA.Tests
             Assert.True(done.WaitOne(30000), "the lists were not rebuilt");
         }
 
+        /// <summary>Reads a log through the Log Read button, answering the runtime's file dialog, and waits for the lists.</summary>
+        public static void ReadLog(string path)
+        {
+            Rebuild(() =>
+            {
+                var t = AnswerFile(GVal.form_Main.openFileDialog_ANA_LOGREAD, path);
+                try { Click(GVal.form_Main, "toolStripButton_LOGFILEREAD_Click"); }
+                finally { t.Dispose(); }
+                return true;
+            });
+        }
+
         public static object Field(object o, Type t, string name)
         {
             return t.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);

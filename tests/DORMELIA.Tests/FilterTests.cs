@@ -294,19 +294,6 @@ namespace DORMELIA.Tests
             return ms.ToArray();
         }
 
-        /// <summary>Reads a log through the Log Read button, answering the runtime's file dialog, and waits for the lists.</summary>
-        static void Read(string path)
-        {
-            Rebuild(() =>
-            {
-                var dialog = GVal.form_Main.openFileDialog_ANA_LOGREAD;
-                var t = AnswerFile(dialog, path);
-                try { Click(GVal.form_Main, "toolStripButton_LOGFILEREAD_Click"); }
-                finally { t.Dispose(); }
-                return true;
-            });
-        }
-
         /// <summary>Presses the Filter button and waits for its worker to finish.</summary>
         static void PressFilter()
         {
@@ -320,7 +307,7 @@ namespace DORMELIA.Tests
             int[] das = { 2, 3, 4, 3, 2, 3, 0x13, 0x30 };
             string path = Path.Combine(Path.GetTempPath(), "filtertests.bin");
             File.WriteAllBytes(path, Log(das));
-            Read(path);
+            ReadLog(path);
             Fresh();
             Ok(() => SetDestination("0003"));
 

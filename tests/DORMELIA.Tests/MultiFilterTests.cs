@@ -172,14 +172,7 @@ namespace DORMELIA.Tests
             string path = Path.Combine(Path.GetTempPath(), "multifiltertests.bin");
             File.WriteAllBytes(path, ms.ToArray());
 
-            Rebuild(() =>
-            {
-                var dialog = GVal.form_Main.openFileDialog_ANA_LOGREAD;
-                var t = AnswerFile(dialog, path);
-                try { Click(GVal.form_Main, "toolStripButton_LOGFILEREAD_Click"); }
-                finally { t.Dispose(); }
-                return true;
-            });
+            AppHost.ReadLog(path);
         }
 
         /// <summary>Presses the Filter button, waits for its worker and returns the line numbers shown.</summary>

@@ -69,19 +69,6 @@ namespace DORMELIA.Tests
             }
         }
 
-        /// <summary>Reads a log through the Log Read button, answering the runtime's file dialog.</summary>
-        static void Read(string path)
-        {
-            Rebuild(() =>
-            {
-                var dialog = M.openFileDialog_ANA_LOGREAD;
-                var t = AnswerFile(dialog, path);
-                try { Click(M, "toolStripButton_LOGFILEREAD_Click"); }
-                finally { t.Dispose(); }
-                return true;
-            });
-        }
-
         /// <summary>Chooses a view in the toolbar combo, as the user does, and waits for the rebuild.</summary>
         static void Mode(int index)
         {
@@ -116,7 +103,7 @@ namespace DORMELIA.Tests
         public void ModeComboRebuildsTheListAsTheM4AndTheFreeView()
         {
             Mode(0);
-            Read(Log("eth", null, Eth(3, 1), Eth(4, 1), Eth(5, 1)));
+            ReadLog(Log("eth", null, Eth(3, 1), Eth(4, 1), Eth(5, 1)));
             Mode(1);
             Assert.True(AppHost.Ui(() => M.listViewEx_M4_1.Visible && !M.listViewEx1.Visible && M.toolStripDropDownButton_ANA_M4CFG.Visible));
             Assert.Equal(3, AppHost.Ui(() => M.listViewEx_M4_1.VirtualListSize));
@@ -158,7 +145,7 @@ namespace DORMELIA.Tests
         public void M4RowTakesTheColourOfItsHexFrameType()
         {
             Mode(0);
-            Read(Log("m4types", null, Eth(3, 1, 0x0A), Eth(4, 1, 0x10)));
+            ReadLog(Log("m4types", null, Eth(3, 1, 0x0A), Eth(4, 1, 0x10)));
             Mode(1);
             AppHost.Ui(() =>
             {
@@ -192,7 +179,7 @@ namespace DORMELIA.Tests
         public void M3RowShowsTheFrameFieldsAndSelectingItShowsItsBytes()
         {
             Mode(0);
-            Read(M3Log());
+            ReadLog(M3Log());
             Assert.Equal(new[] { "00000002", "1", "00000000000:001:012:345", "", "0003", "0001", "0030", "008", "2", "A0 A1 A2 A3 A4 A5 A6 A7 " },
                 Row(M.listViewEx1, "listViewEx1_RetrieveVirtualItem", 1));
             AppHost.Ui(() =>
@@ -211,7 +198,7 @@ namespace DORMELIA.Tests
         public void RowsTakeTheRetryAndTriggerColoursOverThePortColour()
         {
             Mode(0);
-            Read(M3Log());
+            ReadLog(M3Log());
             AppHost.Ui(() =>
             {
                 for (int m = 0; m < 8; m++) Analyze.iniDefaultColor(m);     // the settings dialog's default colours
@@ -232,7 +219,7 @@ namespace DORMELIA.Tests
             foreach (int mode in new[] { 0, 2 })
             {
                 Mode(mode);
-                Read(Log("error", new uint[] { 8, 0 }, M3(0xFFFF, 1, 1, 0x00), M3(3, 1, 2, 0xA0)));
+                ReadLog(Log("error", new uint[] { 8, 0 }, M3(0xFFFF, 1, 1, 0x00), M3(3, 1, 2, 0xA0)));
                 FilterDestination3();
                 PressFilter();
                 AppHost.Ui(() =>
@@ -251,7 +238,7 @@ namespace DORMELIA.Tests
         public void MainListMenuJumpsToTriggerAndRetriesAndSetsAReference()
         {
             Mode(0);
-            Read(M3Log());
+            ReadLog(M3Log());
             AppHost.Ui(() =>
             {
                 Click(M, "toolStripMenuItem_ANA_JMPTRIG_Click");
@@ -303,7 +290,7 @@ namespace DORMELIA.Tests
             flags[14] = flags[40] = 0x80000000;                             // references
             flags[10] = flags[30] = 2;                                      // filter hits
             Mode(0);
-            Read(Log("long", flags, frames));
+            ReadLog(Log("long", flags, frames));
             for (int m = 0; m < 3; m++)
             {
                 Mode(m);
@@ -369,7 +356,7 @@ namespace DORMELIA.Tests
         public void FilteredListMenuAndTheFilterHitJumps()
         {
             Mode(0);
-            Read(M3Log());
+            ReadLog(M3Log());
             FilterDestination3();
             PressFilter();
             AppHost.Ui(() =>
